@@ -1,0 +1,395 @@
+using System;
+using System.Collections.Generic;
+using MoonSharp.Interpreter.Interop;
+using MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors;
+using MoonSharp.Interpreter.Interop.BasicDescriptors;
+
+namespace MyNamespace
+{
+	public abstract partial class MyClass
+	{
+		private sealed partial class TYPE_22f0c3c36b3147bfb30a605ca30fde1c : HardwiredUserDataDescriptor
+		{
+			/// <summary>
+			/// Descriptor for List&lt;RegCollItem&gt; that binds every script-visible member to a
+			/// precompiled call class, so scripts reach the list without reflection. It takes no
+			/// arguments and registers all members before any script can use it.
+			/// </summary>
+			internal TYPE_22f0c3c36b3147bfb30a605ca30fde1c() : base(typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>))
+			{
+				// "__new" is the key the interop layer looks up when a script calls the type as a
+				// constructor. It is not a .NET member name, so renaming it would stop scripts
+				// from creating lists.
+				string ctorKey = "__new";
+				string ctorName = "__new";
+				Type ctorType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				// The three constructor overloads go into a single descriptor, and the call is
+				// dispatched by the arguments given at call time. An overload left out of this
+				// array cannot be reached from a script at all.
+				IOverloadableMemberDescriptor[] overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_50352431f3e949e183bf08b0eb352d97(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_13f142a071ba4263b9fe2cf506173954(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_8f8f045eb8bd4b81bf53a3abb6d25ebb()
+				};
+				// Each member follows the same pattern. A key and a name, here equal, are paired
+				// with the declaring type and an array of overloads, and the whole is registered
+				// under the key. The key is what scripts index with, so it must match the exact
+				// member name a test script uses.
+				base.AddMember(ctorKey, new OverloadedMethodMemberDescriptor(ctorName, ctorType, overloads));
+				// Property accessors are also exposed as plain methods under their compiler names
+				// get_ and set_. A script can call them directly as well as through the property
+				// descriptors added near the end.
+				string getCapacityKey = "get_Capacity";
+				string getCapacityName = "get_Capacity";
+				Type getCapacityType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				// The same overloads variable is reused for every member. Each AddMember call
+				// takes the array as it stands at that moment, and the next member assigns a fresh
+				// array before its own registration.
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_406d209ec791486aaf8bc2a29e8c953d()
+				};
+				base.AddMember(getCapacityKey, new OverloadedMethodMemberDescriptor(getCapacityName, getCapacityType, overloads));
+				string setCapacityKey = "set_Capacity";
+				string setCapacityName = "set_Capacity";
+				Type setCapacityType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_e9fc4a2f03574254b56554202b97de48()
+				};
+				base.AddMember(setCapacityKey, new OverloadedMethodMemberDescriptor(setCapacityName, setCapacityType, overloads));
+				string getCountKey = "get_Count";
+				string getCountName = "get_Count";
+				Type getCountType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_767b745d7b494d1caeca033c54cdfb42()
+				};
+				base.AddMember(getCountKey, new OverloadedMethodMemberDescriptor(getCountName, getCountType, overloads));
+				// get_Item and set_Item are the indexer accessors. Registering them by these names
+				// makes indexed reads and writes on the list callable from scripts under the
+				// accessor names.
+				string getItemKey = "get_Item";
+				string getItemName = "get_Item";
+				Type getItemType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_96436222234a4bb1870eafcadab87c20()
+				};
+				base.AddMember(getItemKey, new OverloadedMethodMemberDescriptor(getItemName, getItemType, overloads));
+				string setItemKey = "set_Item";
+				string setItemName = "set_Item";
+				Type setItemType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_525aa951297c4cca811377bc4cb027fc()
+				};
+				base.AddMember(setItemKey, new OverloadedMethodMemberDescriptor(setItemName, setItemType, overloads));
+				string addKey = "Add";
+				string addName = "Add";
+				Type addType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_226bd0a185d041109dd1f43899b8ddb5()
+				};
+				base.AddMember(addKey, new OverloadedMethodMemberDescriptor(addName, addType, overloads));
+				string addRangeKey = "AddRange";
+				string addRangeName = "AddRange";
+				Type addRangeType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_308bfd8beadf415aaecc53f7ecccaa04()
+				};
+				base.AddMember(addRangeKey, new OverloadedMethodMemberDescriptor(addRangeName, addRangeType, overloads));
+				string asReadOnlyKey = "AsReadOnly";
+				string asReadOnlyName = "AsReadOnly";
+				Type asReadOnlyType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_931f55bbf414471db52ab109689a272d()
+				};
+				base.AddMember(asReadOnlyKey, new OverloadedMethodMemberDescriptor(asReadOnlyName, asReadOnlyType, overloads));
+				string binarySearchKey = "BinarySearch";
+				string binarySearchName = "BinarySearch";
+				Type binarySearchType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				// BinarySearch has three overloads sharing one key. Which one runs depends on how
+				// the script's arguments match at call time, so adding or removing an entry
+				// changes which argument shapes a script may use.
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_14c5eb69ee0e48f1bea994c8bece81dc(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_3635c329685445719dd0fdf75b91b137(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_14647c8d3b7849e685a329b9688db501()
+				};
+				base.AddMember(binarySearchKey, new OverloadedMethodMemberDescriptor(binarySearchName, binarySearchType, overloads));
+				string clearKey = "Clear";
+				string clearName = "Clear";
+				Type clearType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_2cf5cc60895348649ed446327ade3673()
+				};
+				base.AddMember(clearKey, new OverloadedMethodMemberDescriptor(clearName, clearType, overloads));
+				string containsKey = "Contains";
+				string containsName = "Contains";
+				Type containsType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_eedf4b57f2d34cf9a2206dcaf26f8405()
+				};
+				base.AddMember(containsKey, new OverloadedMethodMemberDescriptor(containsName, containsType, overloads));
+				string copyToKey = "CopyTo";
+				string copyToName = "CopyTo";
+				Type copyToType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				// CopyTo keeps its three overloads together under one key, for the same reason as
+				// BinarySearch: the argument match decides which one runs.
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_0aaac2c2d88d4ad0a1ce1fb49cabacdd(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_4c5093fabdf748a580a50586f13a7835(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_f23b080561ce4d68ab6c17d818e52771()
+				};
+				base.AddMember(copyToKey, new OverloadedMethodMemberDescriptor(copyToName, copyToType, overloads));
+				string existsKey = "Exists";
+				string existsName = "Exists";
+				Type existsType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_3905abca98c746c0944470523f96ec39()
+				};
+				base.AddMember(existsKey, new OverloadedMethodMemberDescriptor(existsName, existsType, overloads));
+				string findKey = "Find";
+				string findName = "Find";
+				Type findType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_0a6cd94bd05c4ca6a7ee093c77de4a65()
+				};
+				base.AddMember(findKey, new OverloadedMethodMemberDescriptor(findName, findType, overloads));
+				string findAllKey = "FindAll";
+				string findAllName = "FindAll";
+				Type findAllType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_bd4df1c1b4ce4005bcdc56f740eeddcc()
+				};
+				base.AddMember(findAllKey, new OverloadedMethodMemberDescriptor(findAllName, findAllType, overloads));
+				string findIndexKey = "FindIndex";
+				string findIndexName = "FindIndex";
+				Type findIndexType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				// FindIndex and FindLastIndex each register three overloads, and they are matched
+				// the same way at call time.
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_564bbc8ac93142f3910f5151649a5d4b(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_768b320ac1e5482ea20be002d6bde139(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_c3a5e18664fb492594e029012b24146f()
+				};
+				base.AddMember(findIndexKey, new OverloadedMethodMemberDescriptor(findIndexName, findIndexType, overloads));
+				string findLastKey = "FindLast";
+				string findLastName = "FindLast";
+				Type findLastType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_03fe293a611f48a99ba8ed3b0ff99654()
+				};
+				base.AddMember(findLastKey, new OverloadedMethodMemberDescriptor(findLastName, findLastType, overloads));
+				string findLastIndexKey = "FindLastIndex";
+				string findLastIndexName = "FindLastIndex";
+				Type findLastIndexType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_c0977d52f4b941119935994b6e5d3d8e(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_1f1bc19ccf094edc82200ebcb316c825(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_357f9a8551974efc8c87f76b0f5985ff()
+				};
+				base.AddMember(findLastIndexKey, new OverloadedMethodMemberDescriptor(findLastIndexName, findLastIndexType, overloads));
+				string forEachKey = "ForEach";
+				string forEachName = "ForEach";
+				Type forEachType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_92b5590f227e41b3b93e9917a26c7377()
+				};
+				base.AddMember(forEachKey, new OverloadedMethodMemberDescriptor(forEachName, forEachType, overloads));
+				string getEnumeratorKey = "GetEnumerator";
+				string getEnumeratorName = "GetEnumerator";
+				Type getEnumeratorType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_59eb73a863be44e0a1a01a03eb3278f7()
+				};
+				base.AddMember(getEnumeratorKey, new OverloadedMethodMemberDescriptor(getEnumeratorName, getEnumeratorType, overloads));
+				string getRangeKey = "GetRange";
+				string getRangeName = "GetRange";
+				Type getRangeType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_784801d8e9fe466cbf15ca533c0ee5d8()
+				};
+				base.AddMember(getRangeKey, new OverloadedMethodMemberDescriptor(getRangeName, getRangeType, overloads));
+				string indexOfKey = "IndexOf";
+				string indexOfName = "IndexOf";
+				Type indexOfType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				// IndexOf and LastIndexOf each register three overloads under one key, matched at
+				// call time like the others.
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_d30cfa7076ce43bc8fbd035badc46c3a(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_ecd5c9d0c8db44c38882bb098639cf25(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_1fedcc10e4b948ee84cc68278d7a6323()
+				};
+				base.AddMember(indexOfKey, new OverloadedMethodMemberDescriptor(indexOfName, indexOfType, overloads));
+				string insertKey = "Insert";
+				string insertName = "Insert";
+				Type insertType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_69f1c9a353d943668dca55b4070b1513()
+				};
+				base.AddMember(insertKey, new OverloadedMethodMemberDescriptor(insertName, insertType, overloads));
+				string insertRangeKey = "InsertRange";
+				string insertRangeName = "InsertRange";
+				Type insertRangeType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_c4be381b78614d4e81df6850df65120a()
+				};
+				base.AddMember(insertRangeKey, new OverloadedMethodMemberDescriptor(insertRangeName, insertRangeType, overloads));
+				string lastIndexOfKey = "LastIndexOf";
+				string lastIndexOfName = "LastIndexOf";
+				Type lastIndexOfType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_1c4559ed70f94a1182e1c4f531fbfd84(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_ee2aa33de4d049c7a13abca231a5d639(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_60ac3c619455459d966024b1f92a4885()
+				};
+				base.AddMember(lastIndexOfKey, new OverloadedMethodMemberDescriptor(lastIndexOfName, lastIndexOfType, overloads));
+				string removeKey = "Remove";
+				string removeName = "Remove";
+				Type removeType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_8ff98058d1c44248bf66267d5e574ebd()
+				};
+				base.AddMember(removeKey, new OverloadedMethodMemberDescriptor(removeName, removeType, overloads));
+				string removeAllKey = "RemoveAll";
+				string removeAllName = "RemoveAll";
+				Type removeAllType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_1c5ac4133c484aac9709d715d0a0dad4()
+				};
+				base.AddMember(removeAllKey, new OverloadedMethodMemberDescriptor(removeAllName, removeAllType, overloads));
+				string removeAtKey = "RemoveAt";
+				string removeAtName = "RemoveAt";
+				Type removeAtType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_eed28c1e662a4d7db490240eb4b8f777()
+				};
+				base.AddMember(removeAtKey, new OverloadedMethodMemberDescriptor(removeAtName, removeAtType, overloads));
+				string removeRangeKey = "RemoveRange";
+				string removeRangeName = "RemoveRange";
+				Type removeRangeType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_a00d44a7fe6643c0b64f5fb2b1292ed0()
+				};
+				base.AddMember(removeRangeKey, new OverloadedMethodMemberDescriptor(removeRangeName, removeRangeType, overloads));
+				string reverseKey = "Reverse";
+				string reverseName = "Reverse";
+				Type reverseType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				// Reverse has two overloads and Sort has four. Every overload of a name must go
+				// into that name's single array, because a second AddMember with the same key
+				// would not merge with the first.
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_ed34c2888d094b06901c9b1deaf38a1d(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_3e3becbf01834085a4e0922754bf7972()
+				};
+				base.AddMember(reverseKey, new OverloadedMethodMemberDescriptor(reverseName, reverseType, overloads));
+				string sortKey = "Sort";
+				string sortName = "Sort";
+				Type sortType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_c6415ae48ce748a497c0c77034f6d839(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_297cb111fdb64deab63889b54fa6bdf4(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_2d5291c991144c079f022ab515c71744(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_bd7d3ad3179045569c8426ba97545fd1()
+				};
+				base.AddMember(sortKey, new OverloadedMethodMemberDescriptor(sortName, sortType, overloads));
+				string toArrayKey = "ToArray";
+				string toArrayName = "ToArray";
+				Type toArrayType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_eea10c6b8e7a425999972580c6b978b3()
+				};
+				base.AddMember(toArrayKey, new OverloadedMethodMemberDescriptor(toArrayName, toArrayType, overloads));
+				string trimExcessKey = "TrimExcess";
+				string trimExcessName = "TrimExcess";
+				Type trimExcessType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_fdb7c975af1d4e3aba6f7277f29ddc6f()
+				};
+				base.AddMember(trimExcessKey, new OverloadedMethodMemberDescriptor(trimExcessName, trimExcessType, overloads));
+				string trueForAllKey = "TrueForAll";
+				string trueForAllName = "TrueForAll";
+				Type trueForAllType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_d54f1d7e68694196940857f0567aa3a9()
+				};
+				base.AddMember(trueForAllKey, new OverloadedMethodMemberDescriptor(trueForAllName, trueForAllType, overloads));
+				// ToString, Equals, GetHashCode and GetType come from the base object type but are
+				// registered on this descriptor too. That way they are reachable from scripts on
+				// list instances.
+				string toStringKey = "ToString";
+				string toStringName = "ToString";
+				Type toStringType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_f39a020b3cb74145be5fe29506898bc0()
+				};
+				base.AddMember(toStringKey, new OverloadedMethodMemberDescriptor(toStringName, toStringType, overloads));
+				string equalsKey = "Equals";
+				string equalsName = "Equals";
+				Type equalsType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_a64a4f62fa054a4681d49fbf3fedc202()
+				};
+				base.AddMember(equalsKey, new OverloadedMethodMemberDescriptor(equalsName, equalsType, overloads));
+				string getHashCodeKey = "GetHashCode";
+				string getHashCodeName = "GetHashCode";
+				Type getHashCodeType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_00e1a6bbe08747a5ab62a4cba4cdb313()
+				};
+				base.AddMember(getHashCodeKey, new OverloadedMethodMemberDescriptor(getHashCodeName, getHashCodeType, overloads));
+				string getTypeKey = "GetType";
+				string getTypeName = "GetType";
+				Type getTypeType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
+				overloads = new IOverloadableMemberDescriptor[]
+				{
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_75fa93fe60134d7db355931742732d2e()
+				};
+				base.AddMember(getTypeKey, new OverloadedMethodMemberDescriptor(getTypeName, getTypeType, overloads));
+				// Capacity and Count are registered a second time here as property descriptors
+				// under their plain names, next to the get_Capacity, set_Capacity and get_Count
+				// method entries. A script can therefore read list.Capacity and list.Count as
+				// fields, not only call the accessor methods. If the property and method entries
+				// are changed, keep the two forms in agreement or scripts will see different
+				// members depending on which form they use.
+				base.AddMember("Capacity", new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.PROP_de472cfe637b46dfb5d30ef3af1c71ac());
+				base.AddMember("Count", new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.PROP_5fa69c7110f24aaca2f5ac39fe3719f5());
+			}
+		}
+	}
+}

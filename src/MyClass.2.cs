@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using MoonSharp.Interpreter;
 using MoonSharp.Interpreter.Interop;
-using MoonSharp.Interpreter.Interop.LuaStateInterop;
 using System.Linq;
 
 #pragma warning disable 219 // variable assigned but not used.

@@ -4,18 +4,8 @@ using System;
 using MoonSharp.Interpreter;
 using MoonSharp.Interpreter.Interop;
 using MoonSharp.Interpreter.Interop.BasicDescriptors;
-using MoonSharp.Interpreter.Interop.Converters;
-using MoonSharp.Interpreter.Interop.RegistrationPolicies;
 using MoonSharp.Interpreter.Interop.StandardDescriptors;
-using MoonSharp.Interpreter.Interop.StandardDescriptors.ReflectionMemberDescriptors;
 using MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors;
-using MoonSharp.Interpreter.Tree;
-using MoonSharp.Interpreter.Tree.Expressions;
-using MoonSharp.Interpreter.Tree.Statements;
-using MoonSharp.Interpreter.Compatibility;
-using MoonSharp.Interpreter.Debugging;
-using MoonSharp.Interpreter.Loaders;
-using MoonSharp.Interpreter.Interop.LuaStateInterop;
 #if NETFX_CORE
 
 using MoonSharp.Interpreter.Compatibility.NetStandard.Reflection;

@@ -4,7 +4,6 @@ namespace MyNamespace
 	using global::MoonSharp.Interpreter;
 	using global::MoonSharp.Interpreter.Interop;
 	using global::MoonSharp.Interpreter.Interop.BasicDescriptors;
-	using global::MoonSharp.Interpreter.Loaders;
 	using global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors;
 
 	public abstract partial class MyClass

@@ -1,8 +1,6 @@
 using NUnit.Framework;
 using MoonSharp.Interpreter.Interop;
-using MoonSharp.Interpreter.Loaders;
 using MoonSharp.Interpreter;
-using MoonSharp.Interpreter.CoreLib;
 
 namespace MoonSharp.Interpreter.Tests.EndToEnd
 {

@@ -1,0 +1,17 @@
+using MoonSharp.Interpreter;
+
+namespace MyNamespace
+{
+	public abstract partial class MyClass
+	{
+		/// <summary>
+		/// Registers one instance of every hardwired descriptor. Calling it again is harmless:
+		/// a later registration replaces the earlier one for the same type.
+		/// </summary>
+		public static void Initialize()
+		{
+			UserData.RegisterType(new TYPE_8f6f2e3c154e4ac8a127ef998b64b06b());
+			UserData.RegisterType(new TYPE_cad5306f62694a019a0d2753e1d2fca3());
+		}
+	}
+}

@@ -655,6 +655,375 @@ namespace MyNamespace
 					return ((global::System.Collections.Generic.List<global::System.Int32>)obj).IndexOf((global::System.Int32)pars[0], (global::System.Int32)pars[1], (global::System.Int32)pars[2]);
 				}
 			}
+
+			private sealed class MTHD_3d16ab2f2f83499493b873419b0c0bb7 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_3d16ab2f2f83499493b873419b0c0bb7()
+				{
+					base.Initialize("Insert", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("index", typeof(global::System.Int32), false, null, false, false, false),
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("item", typeof(global::System.Int32), false, null, false, false, false),
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					((global::System.Collections.Generic.List<global::System.Int32>)obj).Insert((global::System.Int32)pars[0], (global::System.Int32)pars[1]);
+					return DynValue.Void;
+				}
+			}
+
+			private sealed class MTHD_6a0ef46ad5c645f9be705b460cfbcb43 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_6a0ef46ad5c645f9be705b460cfbcb43()
+				{
+					base.Initialize("InsertRange", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("index", typeof(global::System.Int32), false, null, false, false, false),
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("collection", typeof(global::System.Collections.Generic.IEnumerable<global::System.Int32>), false, null, false, false, false),
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					((global::System.Collections.Generic.List<global::System.Int32>)obj).InsertRange((global::System.Int32)pars[0], (global::System.Collections.Generic.IEnumerable<global::System.Int32>)pars[1]);
+					return DynValue.Void;
+				}
+			}
+
+			private sealed class MTHD_44de0fe24b354232b2ec16c363be6bac : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_44de0fe24b354232b2ec16c363be6bac()
+				{
+					base.Initialize("LastIndexOf", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("item", typeof(global::System.Int32), false, null, false, false, false),
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					return ((global::System.Collections.Generic.List<global::System.Int32>)obj).LastIndexOf((global::System.Int32)pars[0]);
+				}
+			}
+
+			private sealed class MTHD_88195228b36c419792bf8a56d1d61f72 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_88195228b36c419792bf8a56d1d61f72()
+				{
+					base.Initialize("LastIndexOf", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("item", typeof(global::System.Int32), false, null, false, false, false),
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("index", typeof(global::System.Int32), false, null, false, false, false),
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					return ((global::System.Collections.Generic.List<global::System.Int32>)obj).LastIndexOf((global::System.Int32)pars[0], (global::System.Int32)pars[1]);
+				}
+			}
+
+			private sealed class MTHD_740085423d7a4c2990ab983a0ad06078 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_740085423d7a4c2990ab983a0ad06078()
+				{
+					base.Initialize("LastIndexOf", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("item", typeof(global::System.Int32), false, null, false, false, false),
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("index", typeof(global::System.Int32), false, null, false, false, false),
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("count", typeof(global::System.Int32), false, null, false, false, false),
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					return ((global::System.Collections.Generic.List<global::System.Int32>)obj).LastIndexOf((global::System.Int32)pars[0], (global::System.Int32)pars[1], (global::System.Int32)pars[2]);
+				}
+			}
+
+			private sealed class MTHD_a25034a4eaeb428a922e3dfcedde6b35 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_a25034a4eaeb428a922e3dfcedde6b35()
+				{
+					base.Initialize("Remove", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("item", typeof(global::System.Int32), false, null, false, false, false),
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					return ((global::System.Collections.Generic.List<global::System.Int32>)obj).Remove((global::System.Int32)pars[0]);
+				}
+			}
+
+			private sealed class MTHD_752ce0218c9840ca86a0b1b61a70d626 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_752ce0218c9840ca86a0b1b61a70d626()
+				{
+					base.Initialize("RemoveAll", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("match", typeof(global::System.Predicate<global::System.Int32>), false, null, false, false, false),
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					return ((global::System.Collections.Generic.List<global::System.Int32>)obj).RemoveAll((global::System.Predicate<global::System.Int32>)pars[0]);
+				}
+			}
+
+			private sealed class MTHD_f89b18059b7945a29682c5d3435b0679 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_f89b18059b7945a29682c5d3435b0679()
+				{
+					base.Initialize("RemoveAt", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("index", typeof(global::System.Int32), false, null, false, false, false),
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					((global::System.Collections.Generic.List<global::System.Int32>)obj).RemoveAt((global::System.Int32)pars[0]);
+					return DynValue.Void;
+				}
+			}
+
+			private sealed class MTHD_300082208c5d40ba908f2c0da50217c3 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_300082208c5d40ba908f2c0da50217c3()
+				{
+					base.Initialize("RemoveRange", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("index", typeof(global::System.Int32), false, null, false, false, false),
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("count", typeof(global::System.Int32), false, null, false, false, false),
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					((global::System.Collections.Generic.List<global::System.Int32>)obj).RemoveRange((global::System.Int32)pars[0], (global::System.Int32)pars[1]);
+					return DynValue.Void;
+				}
+			}
+
+			private sealed class MTHD_3bb5187542aa4a34b599153d3558ecf1 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_3bb5187542aa4a34b599153d3558ecf1()
+				{
+					base.Initialize("Reverse", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					((global::System.Collections.Generic.List<global::System.Int32>)obj).Reverse();
+					return DynValue.Void;
+				}
+			}
+
+			private sealed class MTHD_d9889b27c1fa49428245062b0d8f8242 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_d9889b27c1fa49428245062b0d8f8242()
+				{
+					base.Initialize("Reverse", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("index", typeof(global::System.Int32), false, null, false, false, false),
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("count", typeof(global::System.Int32), false, null, false, false, false),
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					((global::System.Collections.Generic.List<global::System.Int32>)obj).Reverse((global::System.Int32)pars[0], (global::System.Int32)pars[1]);
+					return DynValue.Void;
+				}
+			}
+
+			private sealed class MTHD_14fd2256fc0a4b068d1b7cc105fa9251 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_14fd2256fc0a4b068d1b7cc105fa9251()
+				{
+					base.Initialize("Sort", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					((global::System.Collections.Generic.List<global::System.Int32>)obj).Sort();
+					return DynValue.Void;
+				}
+			}
+
+			private sealed class MTHD_1fd65814a62244739ac20d878f8050f7 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_1fd65814a62244739ac20d878f8050f7()
+				{
+					base.Initialize("Sort", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("comparer", typeof(global::System.Collections.Generic.IComparer<global::System.Int32>), false, null, false, false, false),
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					((global::System.Collections.Generic.List<global::System.Int32>)obj).Sort((global::System.Collections.Generic.IComparer<global::System.Int32>)pars[0]);
+					return DynValue.Void;
+				}
+			}
+
+			private sealed class MTHD_64c15750085140a3a642102e5ac4fca0 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_64c15750085140a3a642102e5ac4fca0()
+				{
+					base.Initialize("Sort", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("index", typeof(global::System.Int32), false, null, false, false, false),
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("count", typeof(global::System.Int32), false, null, false, false, false),
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("comparer", typeof(global::System.Collections.Generic.IComparer<global::System.Int32>), false, null, false, false, false),
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					((global::System.Collections.Generic.List<global::System.Int32>)obj).Sort((global::System.Int32)pars[0], (global::System.Int32)pars[1], (global::System.Collections.Generic.IComparer<global::System.Int32>)pars[2]);
+					return DynValue.Void;
+				}
+			}
+
+			private sealed class MTHD_4cccfc6371bd411cbfdd76151cf43a6f : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_4cccfc6371bd411cbfdd76151cf43a6f()
+				{
+					base.Initialize("Sort", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("comparison", typeof(global::System.Comparison<global::System.Int32>), false, null, false, false, false),
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					((global::System.Collections.Generic.List<global::System.Int32>)obj).Sort((global::System.Comparison<global::System.Int32>)pars[0]);
+					return DynValue.Void;
+				}
+			}
+
+			private sealed class MTHD_6b528a80f1c84162a1ff076a7f2cf2be : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_6b528a80f1c84162a1ff076a7f2cf2be()
+				{
+					base.Initialize("ToArray", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					return ((global::System.Collections.Generic.List<global::System.Int32>)obj).ToArray();
+				}
+			}
+
+			private sealed class MTHD_e5fca54d44d7404d8ce4e2756ec23078 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_e5fca54d44d7404d8ce4e2756ec23078()
+				{
+					base.Initialize("TrimExcess", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					((global::System.Collections.Generic.List<global::System.Int32>)obj).TrimExcess();
+					return DynValue.Void;
+				}
+			}
+
+			private sealed class MTHD_407ffb2c566b417abdae39db08f5143b : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_407ffb2c566b417abdae39db08f5143b()
+				{
+					base.Initialize("TrueForAll", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("match", typeof(global::System.Predicate<global::System.Int32>), false, null, false, false, false),
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					return ((global::System.Collections.Generic.List<global::System.Int32>)obj).TrueForAll((global::System.Predicate<global::System.Int32>)pars[0]);
+				}
+			}
+
+			private sealed class MTHD_e408124ea01145a6b6171c72f1a6cf92 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_e408124ea01145a6b6171c72f1a6cf92()
+				{
+					base.Initialize("ToString", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					return obj.ToString();
+				}
+			}
+
+			private sealed class MTHD_55e5cc6755154d63b8fae52dc9c3b69d : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_55e5cc6755154d63b8fae52dc9c3b69d()
+				{
+					base.Initialize("Equals", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+						new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("obj", typeof(global::System.Object), false, null, false, false, false),
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					return obj.Equals((global::System.Object)pars[0]);
+				}
+			}
+
+			private sealed class MTHD_568c681987094cd09c13966536c62b3c : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_568c681987094cd09c13966536c62b3c()
+				{
+					base.Initialize("GetHashCode", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					return obj.GetHashCode();
+				}
+			}
+
+			private sealed class MTHD_05dba885a21f487aaea77d133be9169e : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_05dba885a21f487aaea77d133be9169e()
+				{
+					base.Initialize("GetType", false, new global::MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]
+					{
+					}, false);
+				}
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					return obj.GetType();
+				}
+			}
+
+			private sealed class PROP_da6a10b435d340d5a01cbea2fe4deffb : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor
+			{
+				internal PROP_da6a10b435d340d5a01cbea2fe4deffb() : base(typeof(global::System.Int32), "Capacity", false, MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess.CanRead | MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess.CanWrite)
+				{
+				}
+				protected override object GetValueImpl(Script script, object obj)
+				{
+					return ((global::System.Collections.Generic.List<global::System.Int32>)obj).Capacity;
+				}
+				protected override void SetValueImpl(Script script, object obj, object value)
+				{
+					((global::System.Collections.Generic.List<global::System.Int32>)obj).Capacity = (global::System.Int32)value;
+				}
+			}
+
+			private sealed class PROP_97c1fe2c60544e20a8baf5bf0f91e501 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor
+			{
+				internal PROP_97c1fe2c60544e20a8baf5bf0f91e501() : base(typeof(global::System.Int32), "Count", false, MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess.CanRead)
+				{
+				}
+				protected override object GetValueImpl(Script script, object obj)
+				{
+					return ((global::System.Collections.Generic.List<global::System.Int32>)obj).Count;
+				}
+			}
 		}
 	}
 }

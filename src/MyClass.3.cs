@@ -184,50 +184,50 @@ using MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors;
 				new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_bd4562cb6d354175a90d2582fba2c7bf()}));
 				// SetValue takes the same eight shapes as GetValue, so reads and writes accept
 				// matching index lists.
-				this.AddMember("SetValue", new OverloadedMethodMemberDescriptor("SetValue", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_fb90eefdfa774399b8db09c30e1fb2fd(),
-				new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_a7c25e7d17a04be5b5a4f9d09deed5b5(),
-				new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_c4558181f4c441bd9accc7646d15be89(),
-				new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_216ca376a56643028db182c20809f7b1(),
-				new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_50245e470347462dbeb83eca058f4ae0(),
-				new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_c75b595e74d14e919c4f9e7cdc04bd49(),
-				new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_e3311820b3b44adb8427d27014586d2e(),
-				new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_57e8131b0c2e4e94b3feae28bc379164()}));
+				this.AddMember("SetValue", new OverloadedMethodMemberDescriptor("SetValue", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_b66043abee64487e8d2b235dacac67d1(),
+				new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_17d6d6e0371b49bf99161a966d034219(),
+				new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_3741dd6b4b3c4be2bf74cb9004e084c9(),
+				new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_951088e4b276486796e85ffba570536e(),
+				new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_faef216c22c5488aa25a37f6cace3353(),
+				new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_ae21ac962b7647a5a09bbf10a5f7f8c1(),
+				new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_34fcf4ac9f09408f82c98a0ed353ff3b(),
+				new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_a355738a9ac94baa8b5698f68eebfb6c()}));
 				// Property getters are registered twice: once as callable get_ methods here and
 				// once as property members further down, so scripts can use either spelling.
-				this.AddMember("get_Length", new OverloadedMethodMemberDescriptor("get_Length", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_156c4fd8efec45c48ce6160848b7906a()}));
-				this.AddMember("get_LongLength", new OverloadedMethodMemberDescriptor("get_LongLength", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_ebe91397376b409288f07bdd0e23db5f()}));
-				this.AddMember("GetLength", new OverloadedMethodMemberDescriptor("GetLength", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_6058b99ef9794dc99f5fb3ab6f6c0f18()}));
-				this.AddMember("GetLongLength", new OverloadedMethodMemberDescriptor("GetLongLength", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_92d43a7537d446d192dd4ba05be3e928()}));
-				this.AddMember("get_Rank", new OverloadedMethodMemberDescriptor("get_Rank", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_b463c2dc0064466790df9681acf84c85()}));
-				this.AddMember("GetUpperBound", new OverloadedMethodMemberDescriptor("GetUpperBound", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_8ac7fd6bf71f4c6d9b5581ed7a5fb6ce()}));
-				this.AddMember("GetLowerBound", new OverloadedMethodMemberDescriptor("GetLowerBound", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_3316818a78d347f58b5567fd300e2732()}));
-				this.AddMember("get_SyncRoot", new OverloadedMethodMemberDescriptor("get_SyncRoot", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_4781788832bf4ee7bea152acb9071ce1()}));
-				this.AddMember("get_IsReadOnly", new OverloadedMethodMemberDescriptor("get_IsReadOnly", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_a8c7611488e649588d44374d322aae20()}));
-				this.AddMember("get_IsFixedSize", new OverloadedMethodMemberDescriptor("get_IsFixedSize", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_e78a46c5a8144c79b9f654d162f32c17()}));
-				this.AddMember("get_IsSynchronized", new OverloadedMethodMemberDescriptor("get_IsSynchronized", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_e2d45050f4bf4cb6b7bde50ffe9582b0()}));
-				this.AddMember("Clone", new OverloadedMethodMemberDescriptor("Clone", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_e5940f7b155a46669faf5c7086b80537()}));
+				this.AddMember("get_Length", new OverloadedMethodMemberDescriptor("get_Length", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_f812728d7f4740f08da0762d3e180d22()}));
+				this.AddMember("get_LongLength", new OverloadedMethodMemberDescriptor("get_LongLength", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_9b0511ea59c24e6e89f4b7352d6f5593()}));
+				this.AddMember("GetLength", new OverloadedMethodMemberDescriptor("GetLength", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_c91fb72824ef437d99a422e54f8461a8()}));
+				this.AddMember("GetLongLength", new OverloadedMethodMemberDescriptor("GetLongLength", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_33f4cdd8b2a74a3fba3818b71bde89b9()}));
+				this.AddMember("get_Rank", new OverloadedMethodMemberDescriptor("get_Rank", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_32ed90efadcf4e888e49291a349f7cdc()}));
+				this.AddMember("GetUpperBound", new OverloadedMethodMemberDescriptor("GetUpperBound", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_ae1c4f4fa5944ec69637c892a898c7a3()}));
+				this.AddMember("GetLowerBound", new OverloadedMethodMemberDescriptor("GetLowerBound", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_68c5e1b79bfe4661ad45fd3463f1c246()}));
+				this.AddMember("get_SyncRoot", new OverloadedMethodMemberDescriptor("get_SyncRoot", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_333040a1d0c146db9911992c490f6b9c()}));
+				this.AddMember("get_IsReadOnly", new OverloadedMethodMemberDescriptor("get_IsReadOnly", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_2f955b60af09477fb40e52d6944d14c9()}));
+				this.AddMember("get_IsFixedSize", new OverloadedMethodMemberDescriptor("get_IsFixedSize", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_dde6ff4262bf49d08f34ef6c0f8c88cb()}));
+				this.AddMember("get_IsSynchronized", new OverloadedMethodMemberDescriptor("get_IsSynchronized", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_78830d90b83445c39f46f641c4da9660()}));
+				this.AddMember("Clone", new OverloadedMethodMemberDescriptor("Clone", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_db3aac266d2b4501b805a6b89122db9e()}));
 				// CopyTo has two overloads, one per index type accepted by Array.CopyTo.
-				this.AddMember("CopyTo", new OverloadedMethodMemberDescriptor("CopyTo", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_616906edea6c414681b8a3b57a528f11(),
-				new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_e78d741b9fa04c4283874cffacadf0fe()}));
-				this.AddMember("GetEnumerator", new OverloadedMethodMemberDescriptor("GetEnumerator", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_cd2431cf9e454e14a694ac0368558616()}));
-				this.AddMember("Initialize", new OverloadedMethodMemberDescriptor("Initialize", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_9526e320c0df431cb599b051c70b4f64()}));
-				this.AddMember("ToString", new OverloadedMethodMemberDescriptor("ToString", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_46f3072a8fa14259b68fd9a99ea9385d()}));
-				this.AddMember("Equals", new OverloadedMethodMemberDescriptor("Equals", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_375efac28c0d4bff87de2a2cba50cd09()}));
-				this.AddMember("GetHashCode", new OverloadedMethodMemberDescriptor("GetHashCode", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_16b67510dc3a4ab98a82bb75cdf96bc1()}));
-				this.AddMember("GetType", new OverloadedMethodMemberDescriptor("GetType", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_c142762d43fa4da88b624f4c928cd065.MTHD_7c0d0b372e7d4088afda934843425e2f()}));
+				this.AddMember("CopyTo", new OverloadedMethodMemberDescriptor("CopyTo", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_d565650c9725488aa39f64c71132c537(),
+				new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_cee8a1b8a1094a5b8e7a9528759ccc72()}));
+				this.AddMember("GetEnumerator", new OverloadedMethodMemberDescriptor("GetEnumerator", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_7ef591795d894cf699b471597a70af17()}));
+				this.AddMember("Initialize", new OverloadedMethodMemberDescriptor("Initialize", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_6a8e90770b1e4dc5aee0d29aa1f1939a()}));
+				this.AddMember("ToString", new OverloadedMethodMemberDescriptor("ToString", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_0fe0ba30a7f948a5a3075943f11e0ca7()}));
+				this.AddMember("Equals", new OverloadedMethodMemberDescriptor("Equals", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_1d9da14232f949989a1b4f1cceeb3224()}));
+				this.AddMember("GetHashCode", new OverloadedMethodMemberDescriptor("GetHashCode", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_6c10fe8df9b34db3baa37febd2addeca()}));
+				this.AddMember("GetType", new OverloadedMethodMemberDescriptor("GetType", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.MTHD_b489db7e554f4ae9864d259c149cbbd4()}));
 				// These property members expose Length, Rank and the other flags as plain fields
 				// to scripts, separate from the get_ methods above.
-				this.AddMember("Length", new PROP_7c933b0fd9364e60a00e60e374dfaca5());
-				this.AddMember("LongLength", new PROP_1037c5c6a91346f6997781816737aea0());
-				this.AddMember("Rank", new PROP_3912c0a6cc8b423896a884b04ee4a47d());
-				this.AddMember("SyncRoot", new PROP_e1eaff8a26c64e17b49d4ca109517562());
-				this.AddMember("IsReadOnly", new PROP_2f502cf54acd4059bd19ee2cc0695866());
-				this.AddMember("IsFixedSize", new PROP_1906bd5fec404e32919480fd0a8ae052());
-				this.AddMember("IsSynchronized", new PROP_fa4c8173bc7849f19a09b2716ba9c619());
+				this.AddMember("Length", new TYPE_cad5306f62694a019a0d2753e1d2fca3.PROP_1952e84d9d9345e4b2ac0dbb759af7fd());
+				this.AddMember("LongLength", new TYPE_cad5306f62694a019a0d2753e1d2fca3.PROP_54301e7e389043b5b1d4c83aecd60a5c());
+				this.AddMember("Rank", new TYPE_cad5306f62694a019a0d2753e1d2fca3.PROP_8dad3c2a4e914862a29b8bdc6faa16e7());
+				this.AddMember("SyncRoot", new TYPE_cad5306f62694a019a0d2753e1d2fca3.PROP_ad18274e4b564afebec7e40130972f56());
+				this.AddMember("IsReadOnly", new TYPE_cad5306f62694a019a0d2753e1d2fca3.PROP_6a8c9594559a43649f5fa03c937e642a());
+				this.AddMember("IsFixedSize", new TYPE_cad5306f62694a019a0d2753e1d2fca3.PROP_d21592e7deb5474db98699a252d90a97());
+				this.AddMember("IsSynchronized", new TYPE_cad5306f62694a019a0d2753e1d2fca3.PROP_e493445d44f14b5badbc3a97fac693e3());
 				// get_Item and set_Item carry the indexer, which is how script-side bracket access
 				// reaches array elements.
-				this.AddMember("set_Item", new OverloadedMethodMemberDescriptor("set_Item", typeof(int[]), new IOverloadableMemberDescriptor[]{new AIDX_dcf59393291f4ded9c3b002722d4be00()}));
-				this.AddMember("get_Item", new OverloadedMethodMemberDescriptor("get_Item", typeof(int[]), new IOverloadableMemberDescriptor[]{new AIDX_950639da05cc4bce857537a45c29400d()}));
+				this.AddMember("set_Item", new OverloadedMethodMemberDescriptor("set_Item", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.AIDX_1721802415b841b081c86d0bf8001cb4()}));
+				this.AddMember("get_Item", new OverloadedMethodMemberDescriptor("get_Item", typeof(int[]), new IOverloadableMemberDescriptor[]{new TYPE_cad5306f62694a019a0d2753e1d2fca3.AIDX_f999fe33f5af45da885be5c9454bf9a9()}));
 			}
 		}
 	}

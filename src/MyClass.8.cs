@@ -431,7 +431,7 @@ namespace MyNamespace
 				}
 			}
 
-			private sealed class MTHD_17d6d6e0371b49bf99161a966d034219 : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_17d6d6e0371b49bf99161a966d034219 : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_17d6d6e0371b49bf99161a966d034219()
 				{
@@ -455,7 +455,7 @@ namespace MyNamespace
 				}
 			}
 
-			private sealed class MTHD_3741dd6b4b3c4be2bf74cb9004e084c9 : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_3741dd6b4b3c4be2bf74cb9004e084c9 : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_3741dd6b4b3c4be2bf74cb9004e084c9()
 				{
@@ -474,7 +474,7 @@ namespace MyNamespace
 				}
 			}
 
-			private sealed class MTHD_951088e4b276486796e85ffba570536e : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_951088e4b276486796e85ffba570536e : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_951088e4b276486796e85ffba570536e()
 				{
@@ -494,7 +494,7 @@ namespace MyNamespace
 				}
 			}
 
-			private sealed class MTHD_b66043abee64487e8d2b235dacac67d1 : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_b66043abee64487e8d2b235dacac67d1 : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_b66043abee64487e8d2b235dacac67d1()
 				{
@@ -516,7 +516,7 @@ namespace MyNamespace
 				}
 			}
 
-			private sealed class MTHD_faef216c22c5488aa25a37f6cace3353 : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_faef216c22c5488aa25a37f6cace3353 : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_faef216c22c5488aa25a37f6cace3353()
 				{
@@ -534,7 +534,7 @@ namespace MyNamespace
 				}
 			}
 
-			private sealed class MTHD_ae21ac962b7647a5a09bbf10a5f7f8c1 : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_ae21ac962b7647a5a09bbf10a5f7f8c1 : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_ae21ac962b7647a5a09bbf10a5f7f8c1()
 				{
@@ -553,7 +553,7 @@ namespace MyNamespace
 				}
 			}
 
-			private sealed class MTHD_34fcf4ac9f09408f82c98a0ed353ff3b : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_34fcf4ac9f09408f82c98a0ed353ff3b : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_34fcf4ac9f09408f82c98a0ed353ff3b()
 				{
@@ -573,7 +573,7 @@ namespace MyNamespace
 				}
 			}
 
-			private sealed class MTHD_a355738a9ac94baa8b5698f68eebfb6c : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_a355738a9ac94baa8b5698f68eebfb6c : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_a355738a9ac94baa8b5698f68eebfb6c()
 				{
@@ -591,7 +591,7 @@ namespace MyNamespace
 				}
 			}
 
-			private sealed class MTHD_f812728d7f4740f08da0762d3e180d22 : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_f812728d7f4740f08da0762d3e180d22 : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_f812728d7f4740f08da0762d3e180d22()
 				{
@@ -609,7 +609,7 @@ namespace MyNamespace
 				}
 			}
 
-			private sealed class MTHD_9b0511ea59c24e6e89f4b7352d6f5593 : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_9b0511ea59c24e6e89f4b7352d6f5593 : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_9b0511ea59c24e6e89f4b7352d6f5593()
 				{

@@ -55,7 +55,7 @@ namespace MyNamespace
             /// parameterless constructor of a value-type element on every slot. For reference-type
             /// elements, and for value types without such a constructor, it does nothing.
             /// </summary>
-            private sealed class MTHD_6a8e90770b1e4dc5aee0d29aa1f1939a : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+            internal sealed class MTHD_6a8e90770b1e4dc5aee0d29aa1f1939a : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
             {
                 /// <summary> Initializes a new instance of the <see cref="MTHD_6a8e90770b1e4dc5aee0d29aa1f1939a"/> class. </summary>
                 internal MTHD_6a8e90770b1e4dc5aee0d29aa1f1939a()
@@ -81,7 +81,7 @@ namespace MyNamespace
             /// Registers ToString with no parameters. The call goes to the array object itself, so
             /// it returns that object's own string form, not a listing of its elements.
             /// </summary>
-            private sealed class MTHD_0fe0ba30a7f948a5a3075943f11e0ca7 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+            internal sealed class MTHD_0fe0ba30a7f948a5a3075943f11e0ca7 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
             {
                 /// <summary> Initializes a new instance of the <see cref="MTHD_0fe0ba30a7f948a5a3075943f11e0ca7"/> class. </summary>
                 internal MTHD_0fe0ba30a7f948a5a3075943f11e0ca7()
@@ -107,7 +107,7 @@ namespace MyNamespace
             /// Registers Equals taking one Object, so a script can pass any value that converts to
             /// a CLR object, including nil.
             /// </summary>
-            private sealed class MTHD_1d9da14232f949989a1b4f1cceeb3224 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+            internal sealed class MTHD_1d9da14232f949989a1b4f1cceeb3224 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
             {
                 /// <summary> Initializes a new instance of the <see cref="MTHD_1d9da14232f949989a1b4f1cceeb3224"/> class. </summary>
                 internal MTHD_1d9da14232f949989a1b4f1cceeb3224()
@@ -136,7 +136,7 @@ namespace MyNamespace
             /// Registers GetHashCode with no parameters. The result is the reference-based hash of
             /// this array instance, not a hash of its elements.
             /// </summary>
-            private sealed class MTHD_6c10fe8df9b34db3baa37febd2addeca : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+            internal sealed class MTHD_6c10fe8df9b34db3baa37febd2addeca : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
             {
                 /// <summary> Initializes a new instance of the <see cref="MTHD_6c10fe8df9b34db3baa37febd2addeca"/> class. </summary>
                 internal MTHD_6c10fe8df9b34db3baa37febd2addeca()
@@ -162,7 +162,7 @@ namespace MyNamespace
             /// Registers GetType, so scripts can get the runtime type of the array, such as
             /// Int32[], rather than System.Array.
             /// </summary>
-            private sealed class MTHD_b489db7e554f4ae9864d259c149cbbd4 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+            internal sealed class MTHD_b489db7e554f4ae9864d259c149cbbd4 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
             {
                 /// <summary> Initializes a new instance of the <see cref="MTHD_b489db7e554f4ae9864d259c149cbbd4"/> class. </summary>
                 internal MTHD_b489db7e554f4ae9864d259c149cbbd4()
@@ -188,7 +188,7 @@ namespace MyNamespace
             /// Read-only Length property. It is registered with CanRead only, so an assignment from
             /// a script fails instead of reaching the array.
             /// </summary>
-            private sealed class PROP_1952e84d9d9345e4b2ac0dbb759af7fd : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor
+            internal sealed class PROP_1952e84d9d9345e4b2ac0dbb759af7fd : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor
             {
                 /// <summary> Initializes a new instance of the <see cref="PROP_1952e84d9d9345e4b2ac0dbb759af7fd"/> class. </summary>
                 internal PROP_1952e84d9d9345e4b2ac0dbb759af7fd()
@@ -211,7 +211,7 @@ namespace MyNamespace
             /// Read-only LongLength, declared as Int64 so very large arrays can report their size
             /// without overflow.
             /// </summary>
-            private sealed class PROP_54301e7e389043b5b1d4c83aecd60a5c : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor
+            internal sealed class PROP_54301e7e389043b5b1d4c83aecd60a5c : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor
             {
                 /// <summary> Initializes a new instance of the <see cref="PROP_54301e7e389043b5b1d4c83aecd60a5c"/> class. </summary>
                 internal PROP_54301e7e389043b5b1d4c83aecd60a5c()
@@ -233,7 +233,7 @@ namespace MyNamespace
             /// Read-only Rank. It is 1 for a vector or a jagged array and equals the number of
             /// dimensions for an array like int[,].
             /// </summary>
-            private sealed class PROP_8dad3c2a4e914862a29b8bdc6faa16e7 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor
+            internal sealed class PROP_8dad3c2a4e914862a29b8bdc6faa16e7 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor
             {
                 /// <summary> Initializes a new instance of the <see cref="PROP_8dad3c2a4e914862a29b8bdc6faa16e7"/> class. </summary>
                 internal PROP_8dad3c2a4e914862a29b8bdc6faa16e7()
@@ -255,7 +255,7 @@ namespace MyNamespace
             /// Read-only SyncRoot, exposed as a plain Object. Scripts can only pass it back to CLR
             /// code, since nothing here declares its members.
             /// </summary>
-            private sealed class PROP_ad18274e4b564afebec7e40130972f56 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor
+            internal sealed class PROP_ad18274e4b564afebec7e40130972f56 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor
             {
                 /// <summary> Initializes a new instance of the <see cref="PROP_ad18274e4b564afebec7e40130972f56"/> class. </summary>
                 internal PROP_ad18274e4b564afebec7e40130972f56()
@@ -276,7 +276,7 @@ namespace MyNamespace
             /// Read-only IsReadOnly. For a plain System.Array this is always false, even though the
             /// descriptor set gives scripts no way to resize it.
             /// </summary>
-            private sealed class PROP_6a8c9594559a43649f5fa03c937e642a : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor
+            internal sealed class PROP_6a8c9594559a43649f5fa03c937e642a : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor
             {
                 /// <summary> Initializes a new instance of the <see cref="PROP_6a8c9594559a43649f5fa03c937e642a"/> class. </summary>
                 internal PROP_6a8c9594559a43649f5fa03c937e642a()
@@ -298,7 +298,7 @@ namespace MyNamespace
             /// Read-only IsFixedSize. It is true for every System.Array, because arrays cannot be
             /// resized.
             /// </summary>
-            private sealed class PROP_d21592e7deb5474db98699a252d90a97 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor
+            internal sealed class PROP_d21592e7deb5474db98699a252d90a97 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor
             {
                 /// <summary> Initializes a new instance of the <see cref="PROP_d21592e7deb5474db98699a252d90a97"/> class. </summary>
                 internal PROP_d21592e7deb5474db98699a252d90a97()
@@ -320,7 +320,7 @@ namespace MyNamespace
             /// Read-only IsSynchronized. It is false for System.Array, so script code should not
             /// assume element access is thread-safe.
             /// </summary>
-            private sealed class PROP_e493445d44f14b5badbc3a97fac693e3 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor
+            internal sealed class PROP_e493445d44f14b5badbc3a97fac693e3 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor
             {
                 /// <summary> Initializes a new instance of the <see cref="PROP_e493445d44f14b5badbc3a97fac693e3"/> class. </summary>
                 internal PROP_e493445d44f14b5badbc3a97fac693e3()
@@ -341,7 +341,7 @@ namespace MyNamespace
             /// empty parameter list leaves ArrayMemberDescriptor to take the indices and value from
             /// the call, which is what lets the same descriptor serve arrays of any rank.
             /// </summary>
-            private sealed class AIDX_1721802415b841b081c86d0bf8001cb4 : global::MoonSharp.Interpreter.Interop.ArrayMemberDescriptor
+            internal sealed class AIDX_1721802415b841b081c86d0bf8001cb4 : global::MoonSharp.Interpreter.Interop.ArrayMemberDescriptor
             {
                 /// <summary> Initializes a new instance of the <see cref="AIDX_1721802415b841b081c86d0bf8001cb4"/> class. </summary>
                 internal AIDX_1721802415b841b081c86d0bf8001cb4()
@@ -354,7 +354,7 @@ namespace MyNamespace
             /// is false, so it only reads. Indices follow CLR zero-based rules, not Lua's one-based
             /// convention, and an index out of range throws IndexOutOfRangeException.
             /// </summary>
-            private sealed class AIDX_f999fe33f5af45da885be5c9454bf9a9 : global::MoonSharp.Interpreter.Interop.ArrayMemberDescriptor
+            internal sealed class AIDX_f999fe33f5af45da885be5c9454bf9a9 : global::MoonSharp.Interpreter.Interop.ArrayMemberDescriptor
             {
                 /// <summary> Initializes a new instance of the <see cref="AIDX_f999fe33f5af45da885be5c9454bf9a9"/> class. </summary>
                 internal AIDX_f999fe33f5af45da885be5c9454bf9a9()

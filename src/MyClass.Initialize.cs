@@ -13,6 +13,7 @@ namespace MyNamespace
 			UserData.RegisterType(new TYPE_8f6f2e3c154e4ac8a127ef998b64b06b());
 			UserData.RegisterType(new TYPE_cad5306f62694a019a0d2753e1d2fca3());
 			UserData.RegisterType(new TYPE_690908c2f3234d4eb890ade67497dac8());
+			UserData.RegisterType(new TYPE_c142762d43fa4da88b624f4c928cd065());
 		}
 	}
 }

@@ -352,7 +352,7 @@ namespace MyNamespace
 			/// array GetLength(0) is 3 and GetLength(1) is 4. A dimension at or beyond Rank makes
 			/// the library throw IndexOutOfRangeException, which reaches the script as an error.
 			/// </summary>
-			private sealed class MTHD_c91fb72824ef437d99a422e54f8461a8 : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_c91fb72824ef437d99a422e54f8461a8 : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_c91fb72824ef437d99a422e54f8461a8()
 				{
@@ -372,7 +372,7 @@ namespace MyNamespace
 			/// script read a dimension's length as a long even though it indexes the dimension with
 			/// an int.
 			/// </summary>
-			private sealed class MTHD_33f4cdd8b2a74a3fba3818b71bde89b9 : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_33f4cdd8b2a74a3fba3818b71bde89b9 : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_33f4cdd8b2a74a3fba3818b71bde89b9()
 				{
@@ -390,7 +390,7 @@ namespace MyNamespace
 			/// Rank is the number of dimensions: 1 for a plain vector, 2 for a 3x4 array. It is the
 			/// exclusive upper limit for every dimension argument in this class.
 			/// </summary>
-			private sealed class MTHD_32ed90efadcf4e888e49291a349f7cdc : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_32ed90efadcf4e888e49291a349f7cdc : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_32ed90efadcf4e888e49291a349f7cdc()
 				{
@@ -406,7 +406,7 @@ namespace MyNamespace
 			/// For a zero-based dimension, GetUpperBound returns the last valid index. A dimension
 			/// of length 4 gives 3, and an empty dimension gives -1.
 			/// </summary>
-			private sealed class MTHD_ae1c4f4fa5944ec69637c892a898c7a3 : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_ae1c4f4fa5944ec69637c892a898c7a3 : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_ae1c4f4fa5944ec69637c892a898c7a3()
 				{
@@ -423,7 +423,7 @@ namespace MyNamespace
 			/// explicit lower bounds can return other values, so scripts should not assume 0 when
 			/// walking an arbitrary array.
 			/// </summary>
-			private sealed class MTHD_68c5e1b79bfe4661ad45fd3463f1c246 : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_68c5e1b79bfe4661ad45fd3463f1c246 : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_68c5e1b79bfe4661ad45fd3463f1c246()
 				{
@@ -439,7 +439,7 @@ namespace MyNamespace
 			/// Arrays return themselves as SyncRoot. A script that locks on this value therefore
 			/// shares a lock with any host code that locks the array directly.
 			/// </summary>
-			private sealed class MTHD_333040a1d0c146db9911992c490f6b9c : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_333040a1d0c146db9911992c490f6b9c : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_333040a1d0c146db9911992c490f6b9c()
 				{
@@ -455,7 +455,7 @@ namespace MyNamespace
 			/// Arrays report false here even though their length cannot change. Element writes stay
 			/// allowed.
 			/// </summary>
-			private sealed class MTHD_2f955b60af09477fb40e52d6944d14c9 : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_2f955b60af09477fb40e52d6944d14c9 : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_2f955b60af09477fb40e52d6944d14c9()
 				{
@@ -471,7 +471,7 @@ namespace MyNamespace
 			/// Arrays always report true. Adding or removing elements through the list interfaces
 			/// throws, while replacing elements is allowed.
 			/// </summary>
-			private sealed class MTHD_dde6ff4262bf49d08f34ef6c0f8c88cb : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_dde6ff4262bf49d08f34ef6c0f8c88cb : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_dde6ff4262bf49d08f34ef6c0f8c88cb()
 				{
@@ -487,7 +487,7 @@ namespace MyNamespace
 			/// Arrays report false. Nothing in this wrapper adds synchronisation, so concurrent
 			/// script and host access needs the caller's own locking.
 			/// </summary>
-			private sealed class MTHD_78830d90b83445c39f46f641c4da9660 : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_78830d90b83445c39f46f641c4da9660 : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_78830d90b83445c39f46f641c4da9660()
 				{
@@ -504,7 +504,7 @@ namespace MyNamespace
 			/// types, both arrays point at the same element objects, so changing one element object
 			/// in a script is visible through the original.
 			/// </summary>
-			private sealed class MTHD_db3aac266d2b4501b805a6b89122db9e : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_db3aac266d2b4501b805a6b89122db9e : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_db3aac266d2b4501b805a6b89122db9e()
 				{
@@ -592,7 +592,7 @@ namespace MyNamespace
 			/// position index. The destination must be one-dimensional and have room for obj's full
 			/// length after index, or the library throws.
 			/// </summary>
-			private sealed class MTHD_d565650c9725488aa39f64c71132c537 : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_d565650c9725488aa39f64c71132c537 : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_d565650c9725488aa39f64c71132c537()
 				{
@@ -611,7 +611,7 @@ namespace MyNamespace
 			/// This overload takes an Int64 offset, and its descriptor declares Int64 to match. Its
 			/// cast unboxes as long, so a boxed Int32 in pars[1] would throw InvalidCastException.
 			/// </summary>
-			private sealed class MTHD_cee8a1b8a1094a5b8e7a9528759ccc72 : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_cee8a1b8a1094a5b8e7a9528759ccc72 : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_cee8a1b8a1094a5b8e7a9528759ccc72()
 				{
@@ -628,7 +628,7 @@ namespace MyNamespace
 			/// The enumerator visits every element of a multidimensional array with the last index
 			/// changing fastest. A 2x2 array is visited in the order [0,0], [0,1], [1,0], [1,1].
 			/// </summary>
-			private sealed class MTHD_7ef591795d894cf699b471597a70af17 : HardwiredMethodMemberDescriptor
+			internal sealed class MTHD_7ef591795d894cf699b471597a70af17 : HardwiredMethodMemberDescriptor
 			{
 				internal MTHD_7ef591795d894cf699b471597a70af17()
 				{

@@ -12,6 +12,108 @@ namespace MyNamespace
 	{
 		private sealed partial class TYPE_728312c1affe4e99a286edc5d9020c48 : HardwiredUserDataDescriptor
 		{
+			internal TYPE_728312c1affe4e99a286edc5d9020c48()
+				: base(typeof(global::System.Collections.Generic.List<global::MoonSharp.Interpreter.Tests.EndToEnd.CollectionsBaseGenRegisteredTests.RegCollItem>))
+			{
+				global::System.Type declaringType = typeof(global::System.Collections.Generic.List<global::MoonSharp.Interpreter.Tests.EndToEnd.CollectionsBaseGenRegisteredTests.RegCollItem>);
+				IOverloadableMemberDescriptor[] overloads;
+
+				overloads = new IOverloadableMemberDescriptor[3];
+				overloads[0] = new MTHD_e380ae3cc72844b3bb87e11357a22c6e();
+				overloads[1] = new MTHD_333987f8eb8b48769894a8db932b7d04();
+				overloads[2] = new MTHD_935df225dab444e5846270e6aac17312();
+				this.AddMember("__new", new OverloadedMethodMemberDescriptor("__new", declaringType, overloads));
+
+				overloads = new IOverloadableMemberDescriptor[1];
+				overloads[0] = new MTHD_9254b8ca4e8b4fb78e44f085944c3ba5();
+				this.AddMember("get_Capacity", new OverloadedMethodMemberDescriptor("get_Capacity", declaringType, overloads));
+
+				overloads = new IOverloadableMemberDescriptor[1];
+				overloads[0] = new MTHD_5f90bf1d59f9457599a0e5383fb828c0();
+				this.AddMember("set_Capacity", new OverloadedMethodMemberDescriptor("set_Capacity", declaringType, overloads));
+
+				overloads = new IOverloadableMemberDescriptor[1];
+				overloads[0] = new MTHD_b53ad7b0b2594d81a3844df05c2c1150();
+				this.AddMember("get_Count", new OverloadedMethodMemberDescriptor("get_Count", declaringType, overloads));
+
+				overloads = new IOverloadableMemberDescriptor[1];
+				overloads[0] = new MTHD_245e0525178d4d94b5beeb6384703bd0();
+				this.AddMember("get_Item", new OverloadedMethodMemberDescriptor("get_Item", declaringType, overloads));
+
+				overloads = new IOverloadableMemberDescriptor[1];
+				overloads[0] = new MTHD_d14715af78474462842d8e8b33daedab();
+				this.AddMember("set_Item", new OverloadedMethodMemberDescriptor("set_Item", declaringType, overloads));
+
+				overloads = new IOverloadableMemberDescriptor[1];
+				overloads[0] = new MTHD_2335f6d38a7a487bbb49dbdf51cb5ac7();
+				this.AddMember("Add", new OverloadedMethodMemberDescriptor("Add", declaringType, overloads));
+
+				overloads = new IOverloadableMemberDescriptor[1];
+				overloads[0] = new MTHD_2ba9bf6ef7a54678b3eb522b9dc9294f();
+				this.AddMember("AddRange", new OverloadedMethodMemberDescriptor("AddRange", declaringType, overloads));
+
+				overloads = new IOverloadableMemberDescriptor[1];
+				overloads[0] = new MTHD_78f045c48624431b856749fe78f04b57();
+				this.AddMember("AsReadOnly", new OverloadedMethodMemberDescriptor("AsReadOnly", declaringType, overloads));
+
+				overloads = new IOverloadableMemberDescriptor[3];
+				overloads[0] = new MTHD_eadaae88076045cba5b7215c683f2e57();
+				overloads[1] = new MTHD_01f778f6c8b64be0aef1300629eb7f49();
+				overloads[2] = new MTHD_fabc659403894e448658e0670d0aa3ee();
+				this.AddMember("BinarySearch", new OverloadedMethodMemberDescriptor("BinarySearch", declaringType, overloads));
+
+				overloads = new IOverloadableMemberDescriptor[1];
+				overloads[0] = new MTHD_46b8b111563c46fabc65be099355bb85();
+				this.AddMember("Clear", new OverloadedMethodMemberDescriptor("Clear", declaringType, overloads));
+
+				overloads = new IOverloadableMemberDescriptor[1];
+				overloads[0] = new MTHD_a9061c40809149b58707260976fecf08();
+				this.AddMember("Contains", new OverloadedMethodMemberDescriptor("Contains", declaringType, overloads));
+
+				overloads = new IOverloadableMemberDescriptor[3];
+				overloads[0] = new MTHD_d07c4962b72e43dbb3300de11bf7f063();
+				overloads[1] = new MTHD_3cdaedf32e1a4970937bf5294a0ddf09();
+				overloads[2] = new MTHD_75add284290346cfb2ad3dd6a1add0f2();
+				this.AddMember("CopyTo", new OverloadedMethodMemberDescriptor("CopyTo", declaringType, overloads));
+
+				overloads = new IOverloadableMemberDescriptor[1];
+				overloads[0] = new MTHD_d91ea2ec808f4f7896baadbc91cd80a1();
+				this.AddMember("Exists", new OverloadedMethodMemberDescriptor("Exists", declaringType, overloads));
+
+				overloads = new IOverloadableMemberDescriptor[1];
+				overloads[0] = new MTHD_15479705fb924865904522a8fd40297c();
+				this.AddMember("Find", new OverloadedMethodMemberDescriptor("Find", declaringType, overloads));
+
+				overloads = new IOverloadableMemberDescriptor[1];
+				overloads[0] = new MTHD_2efdc1c2e4444ad889e593ce4c375a49();
+				this.AddMember("FindAll", new OverloadedMethodMemberDescriptor("FindAll", declaringType, overloads));
+
+				overloads = new IOverloadableMemberDescriptor[3];
+				overloads[0] = new MTHD_b62a3652a74148a4b73df3359732a996();
+				overloads[1] = new MTHD_7659ff42100a457ba67d5991d874957e();
+				overloads[2] = new MTHD_6a69f98e8e974a0798aeb230ba59fdfa();
+				this.AddMember("FindIndex", new OverloadedMethodMemberDescriptor("FindIndex", declaringType, overloads));
+
+				overloads = new IOverloadableMemberDescriptor[1];
+				overloads[0] = new MTHD_b9c0fca9c72a4da4bea3305ab8c3f26c();
+				this.AddMember("FindLast", new OverloadedMethodMemberDescriptor("FindLast", declaringType, overloads));
+
+				overloads = new IOverloadableMemberDescriptor[1];
+				overloads[0] = new MTHD_965d6a6995834ea1a66810858041d71c();
+				this.AddMember("FindLastIndex", new OverloadedMethodMemberDescriptor("FindLastIndex", declaringType, overloads));
+
+				overloads = new IOverloadableMemberDescriptor[1];
+				overloads[0] = new MTHD_d36728e2e2354a7e817ea957e4675c05();
+				this.AddMember("GetHashCode", new OverloadedMethodMemberDescriptor("GetHashCode", declaringType, overloads));
+
+				overloads = new IOverloadableMemberDescriptor[1];
+				overloads[0] = new MTHD_588ac57139604b12bbfab83537c0b635();
+				this.AddMember("GetType", new OverloadedMethodMemberDescriptor("GetType", declaringType, overloads));
+
+				this.AddMember("Capacity", new PROP_3cf5c4c6bd1b48919becc55158357461());
+				this.AddMember("Count", new PROP_a8ac1f6676964f2a958aa27818a8431f());
+			}
+
 			// constructors
 			private sealed class MTHD_e380ae3cc72844b3bb87e11357a22c6e : HardwiredMethodMemberDescriptor
 			{

@@ -14,6 +14,9 @@ namespace MyNamespace
 			UserData.RegisterType(new TYPE_cad5306f62694a019a0d2753e1d2fca3());
 			UserData.RegisterType(new TYPE_690908c2f3234d4eb890ade67497dac8());
 			UserData.RegisterType(new TYPE_c142762d43fa4da88b624f4c928cd065());
+			UserData.RegisterType(new TYPE_50fe3e19ee7b4d34b2d94c2ec09ad8d4());
+			UserData.RegisterType(new TYPE_da3e72ee164847a58fb8b3fa12421a15());
+			UserData.RegisterType(new TYPE_728312c1affe4e99a286edc5d9020c48());
 		}
 	}
 }

@@ -1,0 +1,12 @@
+using NUnit.Framework;
+
+namespace MoonSharp.Interpreter.Tests.EndToEnd
+{
+	[TestFixture]
+	public class CollectionsBaseGenRegisteredTests
+	{
+		public class RegCollItem
+		{
+		}
+	}
+}

@@ -202,7 +202,7 @@ namespace MyNamespace
 				{
 					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_c0977d52f4b941119935994b6e5d3d8e(),
 					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_1f1bc19ccf094edc82200ebcb316c825(),
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_357f9a8551974efc8c87f76b0f5985ff()
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.FindLastIndexStartCountMatchMethod()
 				};
 				base.AddMember(findLastIndexKey, new OverloadedMethodMemberDescriptor(findLastIndexName, findLastIndexType, overloads));
 				string forEachKey = "ForEach";
@@ -210,7 +210,7 @@ namespace MyNamespace
 				Type forEachType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_92b5590f227e41b3b93e9917a26c7377()
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.ForEachMethod()
 				};
 				base.AddMember(forEachKey, new OverloadedMethodMemberDescriptor(forEachName, forEachType, overloads));
 				string getEnumeratorKey = "GetEnumerator";
@@ -218,7 +218,7 @@ namespace MyNamespace
 				Type getEnumeratorType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_59eb73a863be44e0a1a01a03eb3278f7()
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.GetEnumeratorMethod()
 				};
 				base.AddMember(getEnumeratorKey, new OverloadedMethodMemberDescriptor(getEnumeratorName, getEnumeratorType, overloads));
 				string getRangeKey = "GetRange";
@@ -226,7 +226,7 @@ namespace MyNamespace
 				Type getRangeType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_784801d8e9fe466cbf15ca533c0ee5d8()
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.GetRangeMethod()
 				};
 				base.AddMember(getRangeKey, new OverloadedMethodMemberDescriptor(getRangeName, getRangeType, overloads));
 				string indexOfKey = "IndexOf";
@@ -236,9 +236,9 @@ namespace MyNamespace
 				// call time like the others.
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_d30cfa7076ce43bc8fbd035badc46c3a(),
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_ecd5c9d0c8db44c38882bb098639cf25(),
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_1fedcc10e4b948ee84cc68278d7a6323()
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.IndexOfItemMethod(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.IndexOfItemIndexMethod(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.IndexOfItemIndexCountMethod()
 				};
 				base.AddMember(indexOfKey, new OverloadedMethodMemberDescriptor(indexOfName, indexOfType, overloads));
 				string insertKey = "Insert";
@@ -246,7 +246,7 @@ namespace MyNamespace
 				Type insertType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_69f1c9a353d943668dca55b4070b1513()
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.InsertMethod()
 				};
 				base.AddMember(insertKey, new OverloadedMethodMemberDescriptor(insertName, insertType, overloads));
 				string insertRangeKey = "InsertRange";
@@ -254,7 +254,7 @@ namespace MyNamespace
 				Type insertRangeType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_c4be381b78614d4e81df6850df65120a()
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.InsertRangeMethod()
 				};
 				base.AddMember(insertRangeKey, new OverloadedMethodMemberDescriptor(insertRangeName, insertRangeType, overloads));
 				string lastIndexOfKey = "LastIndexOf";
@@ -262,9 +262,9 @@ namespace MyNamespace
 				Type lastIndexOfType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_1c4559ed70f94a1182e1c4f531fbfd84(),
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_ee2aa33de4d049c7a13abca231a5d639(),
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_60ac3c619455459d966024b1f92a4885()
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.LastIndexOfItemMethod(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.LastIndexOfItemIndexMethod(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.LastIndexOfItemIndexCountMethod()
 				};
 				base.AddMember(lastIndexOfKey, new OverloadedMethodMemberDescriptor(lastIndexOfName, lastIndexOfType, overloads));
 				string removeKey = "Remove";
@@ -272,7 +272,7 @@ namespace MyNamespace
 				Type removeType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_8ff98058d1c44248bf66267d5e574ebd()
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.RemoveMethod()
 				};
 				base.AddMember(removeKey, new OverloadedMethodMemberDescriptor(removeName, removeType, overloads));
 				string removeAllKey = "RemoveAll";
@@ -280,7 +280,7 @@ namespace MyNamespace
 				Type removeAllType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_1c5ac4133c484aac9709d715d0a0dad4()
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.RemoveAllMethod()
 				};
 				base.AddMember(removeAllKey, new OverloadedMethodMemberDescriptor(removeAllName, removeAllType, overloads));
 				string removeAtKey = "RemoveAt";
@@ -288,7 +288,7 @@ namespace MyNamespace
 				Type removeAtType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_eed28c1e662a4d7db490240eb4b8f777()
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.RemoveAtMethod()
 				};
 				base.AddMember(removeAtKey, new OverloadedMethodMemberDescriptor(removeAtName, removeAtType, overloads));
 				string removeRangeKey = "RemoveRange";
@@ -296,7 +296,7 @@ namespace MyNamespace
 				Type removeRangeType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_a00d44a7fe6643c0b64f5fb2b1292ed0()
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.RemoveRangeMethod()
 				};
 				base.AddMember(removeRangeKey, new OverloadedMethodMemberDescriptor(removeRangeName, removeRangeType, overloads));
 				string reverseKey = "Reverse";
@@ -307,8 +307,8 @@ namespace MyNamespace
 				// would not merge with the first.
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_ed34c2888d094b06901c9b1deaf38a1d(),
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_3e3becbf01834085a4e0922754bf7972()
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.ReverseMethod(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.ReverseIndexCountMethod()
 				};
 				base.AddMember(reverseKey, new OverloadedMethodMemberDescriptor(reverseName, reverseType, overloads));
 				string sortKey = "Sort";
@@ -316,10 +316,10 @@ namespace MyNamespace
 				Type sortType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_c6415ae48ce748a497c0c77034f6d839(),
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_297cb111fdb64deab63889b54fa6bdf4(),
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_2d5291c991144c079f022ab515c71744(),
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_bd7d3ad3179045569c8426ba97545fd1()
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.SortMethod(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.SortComparerMethod(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.SortIndexCountComparerMethod(),
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.SortComparisonMethod()
 				};
 				base.AddMember(sortKey, new OverloadedMethodMemberDescriptor(sortName, sortType, overloads));
 				string toArrayKey = "ToArray";
@@ -327,7 +327,7 @@ namespace MyNamespace
 				Type toArrayType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_eea10c6b8e7a425999972580c6b978b3()
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.ToArrayMethod()
 				};
 				base.AddMember(toArrayKey, new OverloadedMethodMemberDescriptor(toArrayName, toArrayType, overloads));
 				string trimExcessKey = "TrimExcess";
@@ -335,7 +335,7 @@ namespace MyNamespace
 				Type trimExcessType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_fdb7c975af1d4e3aba6f7277f29ddc6f()
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.TrimExcessMethod()
 				};
 				base.AddMember(trimExcessKey, new OverloadedMethodMemberDescriptor(trimExcessName, trimExcessType, overloads));
 				string trueForAllKey = "TrueForAll";
@@ -343,7 +343,7 @@ namespace MyNamespace
 				Type trueForAllType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_d54f1d7e68694196940857f0567aa3a9()
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.TrueForAllMethod()
 				};
 				base.AddMember(trueForAllKey, new OverloadedMethodMemberDescriptor(trueForAllName, trueForAllType, overloads));
 				// ToString, Equals, GetHashCode and GetType come from the base object type but are
@@ -354,7 +354,7 @@ namespace MyNamespace
 				Type toStringType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_f39a020b3cb74145be5fe29506898bc0()
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.ToStringMethod()
 				};
 				base.AddMember(toStringKey, new OverloadedMethodMemberDescriptor(toStringName, toStringType, overloads));
 				string equalsKey = "Equals";
@@ -362,7 +362,7 @@ namespace MyNamespace
 				Type equalsType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_a64a4f62fa054a4681d49fbf3fedc202()
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.EqualsMethod()
 				};
 				base.AddMember(equalsKey, new OverloadedMethodMemberDescriptor(equalsName, equalsType, overloads));
 				string getHashCodeKey = "GetHashCode";
@@ -370,7 +370,7 @@ namespace MyNamespace
 				Type getHashCodeType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_00e1a6bbe08747a5ab62a4cba4cdb313()
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.GetHashCodeMethod()
 				};
 				base.AddMember(getHashCodeKey, new OverloadedMethodMemberDescriptor(getHashCodeName, getHashCodeType, overloads));
 				string getTypeKey = "GetType";
@@ -378,7 +378,7 @@ namespace MyNamespace
 				Type getTypeType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.MTHD_75fa93fe60134d7db355931742732d2e()
+					new MyClass.TYPE_22f0c3c36b3147bfb30a605ca30fde1c.GetTypeMethod()
 				};
 				base.AddMember(getTypeKey, new OverloadedMethodMemberDescriptor(getTypeName, getTypeType, overloads));
 				// Capacity and Count are registered a second time here as property descriptors

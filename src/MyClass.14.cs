@@ -9,9 +9,9 @@ namespace MyNamespace
 {
     public abstract partial class MyClass
     {
-        private sealed partial class RegCollItemListDescriptor : HardwiredUserDataDescriptor
+        private sealed partial class TYPE_22f0c3c36b3147bfb30a605ca30fde1c : HardwiredUserDataDescriptor
         {
-            private sealed partial class FindLastIndexStartMatchMethod : HardwiredMethodMemberDescriptor
+            private sealed partial class MTHD_1f1bc19ccf094edc82200ebcb316c825 : HardwiredMethodMemberDescriptor
             {
                 protected override object Invoke(Script script, object obj, object[] pars, int argscount)
                 {

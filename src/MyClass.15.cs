@@ -107,10 +107,9 @@ namespace MyNamespace {
 
 				protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount) {
 					// Both arguments are unboxed as Int32, so non-Int32 boxed values throw
-					// InvalidCastException. The result is a one-dimensional Int32 array holding
-					// the two arguments as elements. For example, arguments 3 and 4 give an array
-					// containing 3 and 4.
-					return new global::System.Int32[2] {(global::System.Int32)pars[0], (global::System.Int32)pars[1]};
+					// InvalidCastException. They are the two sizes of the new array: for example,
+					// arguments 3 and 4 give a 3x4 array.
+					return new global::System.Int32[(global::System.Int32)pars[0], (global::System.Int32)pars[1]];
 				}
 			}
 
@@ -121,9 +120,9 @@ namespace MyNamespace {
 				}
 
 				protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount) {
-					// Same body as the other "__new" overload: the two Int32 arguments become the
-					// elements of a one-dimensional array.
-					return new global::System.Int32[2] {(global::System.Int32)pars[0], (global::System.Int32)pars[1]};
+					// Same body as the other "__new" overload: the two Int32 arguments are the sizes
+					// of the two dimensions.
+					return new global::System.Int32[(global::System.Int32)pars[0], (global::System.Int32)pars[1]];
 				}
 			}
 

@@ -745,6 +745,22 @@ namespace MyNamespace
                 {
                 }
             }
+
+            /// <summary>
+            /// The getter twin of the indexer above, t[i, j]. It declares the same two int indices,
+            /// without the value.
+            /// </summary>
+            private sealed class AIDX_9c861e2509f9449294be6f2f08dd7221 : ArrayMemberDescriptor
+            {
+                internal AIDX_9c861e2509f9449294be6f2f08dd7221()
+                    : base("get_Item", false, new ParameterDescriptor[]
+                    {
+                        new ParameterDescriptor("idx0", typeof(int), false, null, false, false, false),
+                        new ParameterDescriptor("idx1", typeof(int), false, null, false, false, false)
+                    })
+                {
+                }
+            }
         }
     }
 }

@@ -17,6 +17,8 @@ namespace MyNamespace
 			UserData.RegisterType(new TYPE_50fe3e19ee7b4d34b2d94c2ec09ad8d4());
 			UserData.RegisterType(new TYPE_da3e72ee164847a58fb8b3fa12421a15());
 			UserData.RegisterType(new TYPE_728312c1affe4e99a286edc5d9020c48());
+			UserData.RegisterType(new TYPE_22f0c3c36b3147bfb30a605ca30fde1c());
+			UserData.RegisterType(new TYPE_1f6c21b9d2ba407f8815e4195628d3ab());
 		}
 	}
 }

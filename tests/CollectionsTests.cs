@@ -21,9 +21,10 @@ namespace Hardwired.Tests
 			var list = d.Call(methods, "GetList").UserData;
 			Assert.AreEqual(2, Descriptor(list.GetType()).Call(list, "get_Item", N(1)).Number);
 			var multi = d.Call(methods, "GetMultiArray").UserData;
-			Assert.AreEqual(7, Descriptor(typeof(Array)).Call(multi, "GetValue", N(1), N(2)).Number);
-			var items = (List<Item>)d.Call(methods, "GetItems").UserData;
-			Assert.AreEqual(8, Descriptor(typeof(Item)).Get(items[1], "Value").Number);
+			Assert.AreEqual(7, Descriptor(multi.GetType()).Call(multi, "get_Item", N(1), N(2)).Number);
+			var items = d.Call(methods, "GetItems").UserData;
+			var item = Descriptor(items.GetType()).Call(items, "get_Item", N(1)).UserData;
+			Assert.AreEqual(8, Descriptor(typeof(Item)).Get(item, "Value").Number);
 			var enumerator = (IEnumerator<Item>)d.Call(methods, "GetEnumerator").UserData;
 			Assert.IsTrue(enumerator.MoveNext());
 			Assert.AreEqual(7, enumerator.Current.Value);

@@ -9,6 +9,22 @@ namespace MyNamespace
 	{
 		sealed partial class TYPE_42c7f3d0acb341bca981275e2ecf79c9 : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor
 		{
+			internal TYPE_42c7f3d0acb341bca981275e2ecf79c9() : base(typeof(MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataOverloadsTests.OverloadsTestClass))
+{
+ base.AddMember("Method1", new MoonSharp.Interpreter.Interop.OverloadedMethodMemberDescriptor("Method1", typeof(MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataOverloadsTests.OverloadsTestClass), new MoonSharp.Interpreter.Interop.BasicDescriptors.IOverloadableMemberDescriptor[]{
+new MTHD_884ae9375b684daeb5af67d72a097c4e(),new MTHD_0a6873e53fb34ff1baa5560987e8e5c9()}));
+ base.AddMember("Method2", new MoonSharp.Interpreter.Interop.OverloadedMethodMemberDescriptor("Method2", typeof(MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataOverloadsTests.OverloadsTestClass), new MoonSharp.Interpreter.Interop.BasicDescriptors.IOverloadableMemberDescriptor[]{
+new MTHD_02fb46d4b00145e1b47119bb19de385b(),new MTHD_ba5a6fb9366f4cc4b8567d534b8ca847(),new MTHD_ea03426c827d4625a1cd458c89ace4d8()}));
+ base.AddMember("Equals", new MoonSharp.Interpreter.Interop.OverloadedMethodMemberDescriptor("Equals", typeof(MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataOverloadsTests.OverloadsTestClass), new MoonSharp.Interpreter.Interop.BasicDescriptors.IOverloadableMemberDescriptor[]{
+new MTHD_da3e2953545544ec80167feea7e6614c()}));
+ base.AddMember("GetHashCode", new MoonSharp.Interpreter.Interop.OverloadedMethodMemberDescriptor("GetHashCode", typeof(MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataOverloadsTests.OverloadsTestClass), new MoonSharp.Interpreter.Interop.BasicDescriptors.IOverloadableMemberDescriptor[]{
+new MTHD_2bff607cfabd4828b61dc4c835daceb0()}));
+ base.AddMember("ToString", new MoonSharp.Interpreter.Interop.OverloadedMethodMemberDescriptor("ToString", typeof(MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataOverloadsTests.OverloadsTestClass), new MoonSharp.Interpreter.Interop.BasicDescriptors.IOverloadableMemberDescriptor[]{
+new MTHD_73e25b996e4e4b80b3cec420f9837132()}));
+ base.AddMember("GetType", new MoonSharp.Interpreter.Interop.OverloadedMethodMemberDescriptor("GetType", typeof(MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataOverloadsTests.OverloadsTestClass), new MoonSharp.Interpreter.Interop.BasicDescriptors.IOverloadableMemberDescriptor[]{
+new MTHD_7da29db7e62141878c87936b0b2ab20e()}));
+}
+			
 			/// <summary>
 			/// Binds the Method1 overload (double d, string x, int y = default). y is marked
 			/// optional, so a script may pass two or three arguments to this one descriptor.
@@ -356,6 +372,129 @@ protected override object Invoke(MoonSharp.Interpreter.Script script, object obj
 // Each cast has to match the declared type exactly. For example pars[1] must implement IList<int>,
 // and a List<string> in that slot would fail the cast.
 return MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMethodsTests.SomeClass.SetComplexTypes((System.Collections.Generic.List<string>)pars[0], (System.Collections.Generic.IList<int>)pars[1], (System.Collections.Generic.Dictionary<string, int>)pars[2], (string[])pars[3], (int[])pars[4]);
+}
+			}
+			
+			sealed class MTHD_baee167a86ef472f805f4985c5f2684b : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_baee167a86ef472f805f4985c5f2684b()
+{
+base.Initialize("ConcatS", /* isStatic = */ false, /* parameters = */ new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]{
+new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("p1", typeof(string), /* hasDefaultValue = */ false, /* defaultValue = */ null, /* out = */ false, /* byRef = */ false, /* varArgs = */ false),new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("p2", typeof(string), /* hasDefaultValue = */ false, /* defaultValue = */ null, /* out = */ false, /* byRef = */ false, /* varArgs = */ false)}, /* isExtensionMethod = */ false);
+}
+
+protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount)
+{
+return ((MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMethodsTests.SomeClass)obj).ConcatS((string)pars[0], (string)pars[1]);
+}
+			}
+			
+			sealed class MTHD_87bf6ad2548e4fcb90f999106f02fbbd : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_87bf6ad2548e4fcb90f999106f02fbbd()
+{
+base.Initialize("Format", /* isStatic = */ false, /* parameters = */ new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]{
+new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("format", typeof(string), /* hasDefaultValue = */ false, /* defaultValue = */ null, /* out = */ false, /* byRef = */ false, /* varArgs = */ false),new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("value", typeof(int), /* hasDefaultValue = */ false, /* defaultValue = */ null, /* out = */ false, /* byRef = */ false, /* varArgs = */ false)}, /* isExtensionMethod = */ false);
+}
+
+protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount)
+{
+return ((MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMethodsTests.SomeClass)obj).Format((string)pars[0], (int)pars[1]);
+}
+			}
+			
+			sealed class MTHD_4c7a0cda196f459fb150259bb3a9c3c9 : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_4c7a0cda196f459fb150259bb3a9c3c9()
+{
+base.Initialize("ConcatI", /* isStatic = */ false, /* parameters = */ new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]{
+new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("p1", typeof(int), /* hasDefaultValue = */ false, /* defaultValue = */ null, /* out = */ false, /* byRef = */ false, /* varArgs = */ false),new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("p2", typeof(int), /* hasDefaultValue = */ false, /* defaultValue = */ null, /* out = */ false, /* byRef = */ false, /* varArgs = */ false)}, /* isExtensionMethod = */ false);
+}
+
+protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount)
+{
+return ((MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMethodsTests.SomeClass)obj).ConcatI((int)pars[0], (int)pars[1]);
+}
+			}
+			
+			sealed class MTHD_69120ba0c4cd43e5bb2f5254fa36c289 : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_69120ba0c4cd43e5bb2f5254fa36c289()
+{
+base.Initialize("ToString", /* isStatic = */ false, /* parameters = */ new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[0], /* isExtensionMethod = */ false);
+}
+
+protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount)
+{
+return ((System.ValueType)obj).ToString();
+}
+			}
+			
+			sealed class MTHD_45a046f77247409fb24dbf3b36ef9e90 : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_45a046f77247409fb24dbf3b36ef9e90()
+{
+base.Initialize("MkList", /* isStatic = */ false, /* parameters = */ new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]{
+new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("from", typeof(int), /* hasDefaultValue = */ false, /* defaultValue = */ null, /* out = */ false, /* byRef = */ false, /* varArgs = */ false),new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("to", typeof(int), /* hasDefaultValue = */ false, /* defaultValue = */ null, /* out = */ false, /* byRef = */ false, /* varArgs = */ false)}, /* isExtensionMethod = */ false);
+}
+
+protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount)
+{
+return ((MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMethodsTests.SomeClass)obj).MkList((int)pars[0], (int)pars[1]);
+}
+			}
+			
+			sealed class MTHD_f35925bd986944ffb16dc95f1609afa9 : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_f35925bd986944ffb16dc95f1609afa9()
+{
+base.Initialize("CompareTo", /* isStatic = */ false, /* parameters = */ new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]{
+new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("obj", typeof(object), /* hasDefaultValue = */ false, /* defaultValue = */ null, /* out = */ false, /* byRef = */ false, /* varArgs = */ false)}, /* isExtensionMethod = */ false);
+}
+
+protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount)
+{
+return ((MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMethodsTests.SomeClass)obj).CompareTo((object)pars[0]);
+}
+			}
+			
+			sealed class MTHD_bf20b809d3944d7c989581d44b50976d : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_bf20b809d3944d7c989581d44b50976d()
+{
+base.Initialize("Equals", /* isStatic = */ false, /* parameters = */ new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]{
+new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("obj", typeof(object), /* hasDefaultValue = */ false, /* defaultValue = */ null, /* out = */ false, /* byRef = */ false, /* varArgs = */ false)}, /* isExtensionMethod = */ false);
+}
+
+protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount)
+{
+return ((System.ValueType)obj).Equals((object)pars[0]);
+}
+			}
+			
+			sealed class MTHD_cda4861383d649e29a4e1a6812e9879f : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_cda4861383d649e29a4e1a6812e9879f()
+{
+base.Initialize("GetHashCode", /* isStatic = */ false, /* parameters = */ new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[0], /* isExtensionMethod = */ false);
+}
+
+protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount)
+{
+return ((System.ValueType)obj).GetHashCode();
+}
+			}
+			
+			sealed class MTHD_e0638a6c52ff41789f1c000727e7ff31 : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_e0638a6c52ff41789f1c000727e7ff31()
+{
+base.Initialize("GetType", /* isStatic = */ false, /* parameters = */ new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[0], /* isExtensionMethod = */ false);
+}
+
+protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount)
+{
+return obj.GetType();
 }
 			}
 			

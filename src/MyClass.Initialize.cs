@@ -19,6 +19,8 @@ namespace MyNamespace
 			UserData.RegisterType(new TYPE_728312c1affe4e99a286edc5d9020c48());
 			UserData.RegisterType(new TYPE_22f0c3c36b3147bfb30a605ca30fde1c());
 			UserData.RegisterType(new TYPE_1f6c21b9d2ba407f8815e4195628d3ab());
+			UserData.RegisterType(new TYPE_835b52631f614895b7b48ef29d9dfe1b());
+			UserData.RegisterType(new TYPE_42c7f3d0acb341bca981275e2ecf79c9());
 		}
 	}
 }

@@ -376,6 +376,158 @@ namespace MyNamespace
 				 return ((Dictionary<int, int>)obj).GetEnumerator();
 				}
 			}
+			private sealed class MTHD_1c7a4470e8bf4eb09a2dd2c531787e57 : HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_1c7a4470e8bf4eb09a2dd2c531787e57()
+				{
+					this.Initialize("GetObjectData", false, new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]{
+						new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("info", typeof(System.Runtime.Serialization.SerializationInfo), false, null, false, false, false),
+						new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("context", typeof(System.Runtime.Serialization.StreamingContext), false, null, false, false, false)
+					}, false);
+				}
+				protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount)
+				{
+				 ((Dictionary<int, int>)obj).GetObjectData((System.Runtime.Serialization.SerializationInfo)pars[0], (System.Runtime.Serialization.StreamingContext)pars[1]);
+				 return DynValue.Void;
+				}
+			}
+			private sealed class MTHD_0f0524b56f474f5085760eedefcc5e58 : HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_0f0524b56f474f5085760eedefcc5e58()
+				{
+					this.Initialize("OnDeserialization", false, new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]{
+						new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("sender", typeof(object), false, null, false, false, false)
+					}, false);
+				}
+				protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount)
+				{
+				 ((Dictionary<int, int>)obj).OnDeserialization(pars[0]);
+				 return DynValue.Void;
+				}
+			}
+			private sealed class MTHD_446f57e78543491d94ef6c0eae416781 : HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_446f57e78543491d94ef6c0eae416781()
+				{
+					this.Initialize("Remove", false, new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]{
+						new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("key", typeof(int), false, null, false, false, false)
+					}, false);
+				}
+				protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount)
+				{
+				 return ((Dictionary<int, int>)obj).Remove((int)pars[0]);
+				}
+			}
+			private sealed class MTHD_4baa0334edf747aeaea457ebefd90a88 : HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_4baa0334edf747aeaea457ebefd90a88()
+				{
+					this.Initialize("TryGetValue", false, new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]{
+						new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("key", typeof(int), false, null, false, false, false),
+						new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("value", typeof(int), false, null, true, true, false)
+					}, false);
+				}
+				protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount)
+				{
+				 // The out value follows the result in the tuple; a missing key gives false and 0.
+				 int value;
+				 bool retv = ((Dictionary<int, int>)obj).TryGetValue((int)pars[0], out value);
+				 return DynValue.NewTuple(DynValue.FromObject(script, retv), DynValue.FromObject(script, value));
+				}
+			}
+			private sealed class MTHD_9f744ddac8ad493b9ac967dce8bc841e : HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_9f744ddac8ad493b9ac967dce8bc841e()
+				{
+					this.Initialize("ToString", false, new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]{
+					}, false);
+				}
+				protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount)
+				{
+				 return obj.ToString();
+				}
+			}
+			private sealed class MTHD_04389970393e427b8364f4efeffa1fa5 : HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_04389970393e427b8364f4efeffa1fa5()
+				{
+					this.Initialize("Equals", false, new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]{
+						new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("obj", typeof(object), false, null, false, false, false)
+					}, false);
+				}
+				protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount)
+				{
+				 return obj.Equals(pars[0]);
+				}
+			}
+			private sealed class MTHD_e095873733d74b12b72ba492a982e426 : HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_e095873733d74b12b72ba492a982e426()
+				{
+					this.Initialize("GetHashCode", false, new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]{
+					}, false);
+				}
+				protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount)
+				{
+				 return obj.GetHashCode();
+				}
+			}
+			private sealed class MTHD_d8dceb0577294c869e2ce6e08b2ccac6 : HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_d8dceb0577294c869e2ce6e08b2ccac6()
+				{
+					this.Initialize("GetType", false, new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[]{
+					}, false);
+				}
+				protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount)
+				{
+				 return obj.GetType();
+				}
+			}
+			private sealed class PROP_e0c3e99dd1574817ae1d53f97d0b41c1 : HardwiredMemberDescriptor
+			{
+				internal PROP_e0c3e99dd1574817ae1d53f97d0b41c1()
+					: base(typeof(IEqualityComparer<int>), "Comparer", false, MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess.CanRead)
+				{
+				}
+				protected override object GetValueImpl(MoonSharp.Interpreter.Script script, object obj)
+				{
+				 return ((Dictionary<int, int>)obj).Comparer;
+				}
+			}
+			private sealed class PROP_9f409cb37a07474e86f8327e6a306930 : HardwiredMemberDescriptor
+			{
+				internal PROP_9f409cb37a07474e86f8327e6a306930()
+					: base(typeof(int), "Count", false, MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess.CanRead)
+				{
+				}
+				protected override object GetValueImpl(MoonSharp.Interpreter.Script script, object obj)
+				{
+				 return ((Dictionary<int, int>)obj).Count;
+				}
+			}
+			private sealed class PROP_cd65cbb6e7c24b8394cff4758143c32f : HardwiredMemberDescriptor
+			{
+				internal PROP_cd65cbb6e7c24b8394cff4758143c32f()
+					: base(typeof(Dictionary<int, int>.KeyCollection), "Keys", false, MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess.CanRead)
+				{
+				}
+				protected override object GetValueImpl(MoonSharp.Interpreter.Script script, object obj)
+				{
+				 return ((Dictionary<int, int>)obj).Keys;
+				}
+			}
+			private sealed class PROP_5d823cc5399d4962917a2dd6a622ae48 : HardwiredMemberDescriptor
+			{
+				internal PROP_5d823cc5399d4962917a2dd6a622ae48()
+					: base(typeof(Dictionary<int, int>.ValueCollection), "Values", false, MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess.CanRead)
+				{
+				}
+				protected override object GetValueImpl(MoonSharp.Interpreter.Script script, object obj)
+				{
+				 return ((Dictionary<int, int>)obj).Values;
+				}
+			}
 		}
 	}
 }

@@ -21,6 +21,7 @@ namespace MyNamespace
 			UserData.RegisterType(new TYPE_1f6c21b9d2ba407f8815e4195628d3ab());
 			UserData.RegisterType(new TYPE_835b52631f614895b7b48ef29d9dfe1b());
 			UserData.RegisterType(new TYPE_42c7f3d0acb341bca981275e2ecf79c9());
+			UserData.RegisterType(new TYPE_9302398a948a4cc883b9dff9976a4e80());
 		}
 	}
 }

@@ -22,6 +22,9 @@ namespace MyNamespace
 			UserData.RegisterType(new TYPE_835b52631f614895b7b48ef29d9dfe1b());
 			UserData.RegisterType(new TYPE_42c7f3d0acb341bca981275e2ecf79c9());
 			UserData.RegisterType(new TYPE_9302398a948a4cc883b9dff9976a4e80());
+			UserData.RegisterType(new TYPE_a7e62b0e3ff84281b50f51f8d5504a63());
+			UserData.RegisterType(new TYPE_3f7a152fa8b348c996f851343aa9b2ad());
+			UserData.RegisterType(new TYPE_0fd7f1a4f76344ef81e0c9e5081fa739());
 		}
 	}
 }

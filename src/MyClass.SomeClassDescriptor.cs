@@ -280,6 +280,211 @@ namespace MyNamespace
 					return SomeClass.Numbers;
 				}
 			}
+
+			private sealed class MTHD_03cefe80c9ec4db59f2998fad7b90753 : HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_03cefe80c9ec4db59f2998fad7b90753()
+				{
+					Initialize("ToString", false, new ParameterDescriptor[0], false);
+				}
+
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					return obj.ToString();
+				}
+			}
+
+			private sealed class MTHD_97fae438b998485ebc098e09f799ae80 : HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_97fae438b998485ebc098e09f799ae80()
+				{
+					Initialize("Equals", false, new ParameterDescriptor[] { new ParameterDescriptor("obj", typeof(object), false, null, false, false, false) }, false);
+				}
+
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					return obj.Equals(pars[0]);
+				}
+			}
+
+			private sealed class MTHD_21022919d5a74af792b268aab53b6303 : HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_21022919d5a74af792b268aab53b6303()
+				{
+					Initialize("GetHashCode", false, new ParameterDescriptor[0], false);
+				}
+
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					return obj.GetHashCode();
+				}
+			}
+
+			private sealed class MTHD_00d005e3a47e447eaa898c5cfa1dedc4 : HardwiredMethodMemberDescriptor
+			{
+				internal MTHD_00d005e3a47e447eaa898c5cfa1dedc4()
+				{
+					Initialize("GetType", false, new ParameterDescriptor[0], false);
+				}
+
+				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+				{
+					return obj.GetType();
+				}
+			}
+
+			private sealed class PROP_6d7ed51604e546658c0439883849467b : HardwiredMemberDescriptor
+			{
+				internal PROP_6d7ed51604e546658c0439883849467b()
+					: base(typeof(int), "IntProp", false, MemberDescriptorAccess.CanRead | MemberDescriptorAccess.CanWrite)
+				{
+				}
+
+				protected override object GetValueImpl(Script script, object obj)
+				{
+					return ((SomeClass)obj).IntProp;
+				}
+
+				protected override void SetValueImpl(Script script, object obj, object value)
+				{
+					((SomeClass)obj).IntProp = (int)value;
+				}
+			}
+
+			private sealed class PROP_b2c5e931837f42fa91345086ceb56fed : HardwiredMemberDescriptor
+			{
+				internal PROP_b2c5e931837f42fa91345086ceb56fed()
+					: base(typeof(int?), "NIntProp", false, MemberDescriptorAccess.CanRead | MemberDescriptorAccess.CanWrite)
+				{
+				}
+
+				protected override object GetValueImpl(Script script, object obj)
+				{
+					return ((SomeClass)obj).NIntProp;
+				}
+
+				protected override void SetValueImpl(Script script, object obj, object value)
+				{
+					((SomeClass)obj).NIntProp = (int?)value;
+				}
+			}
+
+			private sealed class PROP_12abf377e0c14df9be2e689bf96e37f9 : HardwiredMemberDescriptor
+			{
+				internal PROP_12abf377e0c14df9be2e689bf96e37f9()
+					: base(typeof(object), "ObjProp", false, MemberDescriptorAccess.CanRead | MemberDescriptorAccess.CanWrite)
+				{
+				}
+
+				protected override object GetValueImpl(Script script, object obj)
+				{
+					return ((SomeClass)obj).ObjProp;
+				}
+
+				protected override void SetValueImpl(Script script, object obj, object value)
+				{
+					((SomeClass)obj).ObjProp = value;
+				}
+			}
+
+			private sealed class PROP_3cace3367b3f4ceba403b8bcdca4ac39 : HardwiredMemberDescriptor
+			{
+				internal PROP_3cace3367b3f4ceba403b8bcdca4ac39()
+					: base(typeof(string), "StaticProp", true, MemberDescriptorAccess.CanRead | MemberDescriptorAccess.CanWrite)
+				{
+				}
+
+				protected override object GetValueImpl(Script script, object obj)
+				{
+					return SomeClass.StaticProp;
+				}
+
+				protected override void SetValueImpl(Script script, object obj, object value)
+				{
+					SomeClass.StaticProp = (string)value;
+				}
+			}
+
+			private sealed class PROP_540b3cbff80f486c90eaca9f8e7a1aad : HardwiredMemberDescriptor
+			{
+				internal PROP_540b3cbff80f486c90eaca9f8e7a1aad()
+					: base(typeof(int), "RoIntProp", false, MemberDescriptorAccess.CanRead)
+				{
+				}
+
+				protected override object GetValueImpl(Script script, object obj)
+				{
+					return ((SomeClass)obj).RoIntProp;
+				}
+			}
+
+			private sealed class PROP_473858963eda4a048d36f1343444111f : HardwiredMemberDescriptor
+			{
+				internal PROP_473858963eda4a048d36f1343444111f()
+					: base(typeof(int), "RoIntProp2", false, MemberDescriptorAccess.CanRead)
+				{
+				}
+
+				protected override object GetValueImpl(Script script, object obj)
+				{
+					return ((SomeClass)obj).RoIntProp2;
+				}
+			}
+
+			private sealed class PROP_a02918606da44a97822127b60d7a7517 : HardwiredMemberDescriptor
+			{
+				internal PROP_a02918606da44a97822127b60d7a7517()
+					: base(typeof(int), "WoIntProp", false, MemberDescriptorAccess.CanWrite)
+				{
+				}
+
+				protected override void SetValueImpl(Script script, object obj, object value)
+				{
+					((SomeClass)obj).WoIntProp = (int)value;
+				}
+			}
+
+			private sealed class PROP_26769f71d0824ba4be5146dc388e91db : HardwiredMemberDescriptor
+			{
+				internal PROP_26769f71d0824ba4be5146dc388e91db()
+					: base(typeof(int), "WoIntProp2", false, MemberDescriptorAccess.CanWrite)
+				{
+				}
+
+				protected override void SetValueImpl(Script script, object obj, object value)
+				{
+					((SomeClass)obj).WoIntProp2 = (int)value;
+				}
+			}
+
+			/// <summary>
+			/// The getter is protected, so scripts may only write this property.
+			/// </summary>
+			private sealed class PROP_9031aef3746143ec88b3ba0d7a087975 : HardwiredMemberDescriptor
+			{
+				internal PROP_9031aef3746143ec88b3ba0d7a087975()
+					: base(typeof(int), "AccessOverrProp", false, MemberDescriptorAccess.CanWrite)
+				{
+				}
+
+				protected override void SetValueImpl(Script script, object obj, object value)
+				{
+					((SomeClass)obj).AccessOverrProp = (int)value;
+				}
+			}
+
+			private sealed class PROP_df3c3019e6de4ac98e686d4e2907b961 : HardwiredMemberDescriptor
+			{
+				internal PROP_df3c3019e6de4ac98e686d4e2907b961()
+					: base(typeof(double[]), "Numbers", true, MemberDescriptorAccess.CanRead)
+				{
+				}
+
+				protected override object GetValueImpl(Script script, object obj)
+				{
+					return SomeClass.Numbers;
+				}
+			}
 		}
 	}
 }

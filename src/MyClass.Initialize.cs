@@ -25,6 +25,9 @@ namespace MyNamespace
 			UserData.RegisterType(new TYPE_a7e62b0e3ff84281b50f51f8d5504a63());
 			UserData.RegisterType(new TYPE_3f7a152fa8b348c996f851343aa9b2ad());
 			UserData.RegisterType(new TYPE_0fd7f1a4f76344ef81e0c9e5081fa739());
+			UserData.RegisterType(new TYPE_837265dc0f5143f38128bce0768e5a33());
+			UserData.RegisterType(new TYPE_6a6a78e9064a45ba8885f2df3a5b58f4());
+			UserData.RegisterType(new TYPE_5111a7ecd6544644a489165b35869822());
 		}
 	}
 }

@@ -109,6 +109,73 @@ namespace MyNamespace
             }
             #endregion
 
+            #region Nested METHOD implementation set_Item
+
+            /// <summary>
+            /// This is the three-index setter, the twin of the three-index getter. The `value`
+            /// comes last, after idx1, idx2 and idx3.
+            /// </summary>
+            sealed class MTHD_796311d665404f71abd5c253a871eee1 : HardwiredMethodMemberDescriptor
+            {
+                internal MTHD_796311d665404f71abd5c253a871eee1() { Initialize("set_Item", false, new ParameterDescriptor[4]{new ParameterDescriptor("idx1", typeof (int), false, null, false, false, false), new ParameterDescriptor("idx2", typeof (int), false, null, false, false, false), new ParameterDescriptor("idx3", typeof (int), false, null, false, false, false), new ParameterDescriptor("value", typeof (int), false, null, false, false, false)}, false); }
+                protected override object Invoke(Script script, object obj, object[] pars, int argscount)
+                {
+                    MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass obj1 = (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass)obj;
+                    obj1[(int)pars[0], (int)pars[1], (int)pars[2]] = (int)pars[3];
+                    return null;
+                }
+            }
+            #endregion
+
+            #region Nested METHOD implementation Equals
+
+            sealed class MTHD_5cd52fa6de81418f872b8baf75a02c50 : HardwiredMethodMemberDescriptor
+            {
+                internal MTHD_5cd52fa6de81418f872b8baf75a02c50() { Initialize("Equals", false, new ParameterDescriptor[1]{new ParameterDescriptor("obj", typeof (object), false, null, false, false, false)}, false); }
+                protected override object Invoke(Script script, object obj, object[] pars, int argscount) { return ((System.ValueType)obj).Equals(pars[0]); }
+            }
+            #endregion
+
+            #region Nested METHOD implementation GetHashCode
+
+            sealed class MTHD_59c8bab0584745329353e8c3b78abefb : HardwiredMethodMemberDescriptor
+            {
+                internal MTHD_59c8bab0584745329353e8c3b78abefb() { Initialize("GetHashCode", false, new ParameterDescriptor[0], false); }
+                protected override object Invoke(Script script, object obj, object[] pars, int argscount) { return ((System.ValueType)obj).GetHashCode(); }
+            }
+            #endregion
+
+            #region Nested METHOD implementation ToString
+
+            sealed class MTHD_898f47a968904ee6815025ba285e2390 : HardwiredMethodMemberDescriptor
+            {
+                internal MTHD_898f47a968904ee6815025ba285e2390() { Initialize("ToString", false, new ParameterDescriptor[0], false); }
+                protected override object Invoke(Script script, object obj, object[] pars, int argscount) { return ((System.ValueType)obj).ToString(); }
+            }
+            #endregion
+
+            #region Nested METHOD implementation GetType
+
+            sealed class MTHD_57bab4df2c7543578c5536a02b302f0e : HardwiredMethodMemberDescriptor
+            {
+                internal MTHD_57bab4df2c7543578c5536a02b302f0e() { Initialize("GetType", false, new ParameterDescriptor[0], false); }
+                protected override object Invoke(Script script, object obj, object[] pars, int argscount) { return ((object)obj).GetType(); }
+            }
+            #endregion
+
+            #region Nested FIELD implementation mymap
+
+            /// <summary>
+            /// Read access only: the instance is a boxed struct, so a write would change a copy.
+            /// The map itself is shared, so writes through the indexers reach it.
+            /// </summary>
+            sealed class FLDV_91b7839f27f64a53a318aade6d73d5d1 : HardwiredMemberDescriptor
+            {
+                internal FLDV_91b7839f27f64a53a318aade6d73d5d1() : base(typeof (Dictionary<int, int>), "mymap", false, (MemberDescriptorAccess)1) { }
+                protected override object GetValueImpl(Script script, object obj) { return ((MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass)obj).mymap; }
+            }
+            #endregion
+
         }
         #endregion
 

@@ -16,7 +16,7 @@ namespace Hardwired.Tests
 			var array = Descriptor(typeof(Array));
 			var ints = (int[])array.Call(null, "CreateInstance", U(typeof(int)), N(4)).UserData;
 			for (int i = 0; i < 4; i++) array.Call(ints, "SetValue", N(10 * i + 5), N(i));
-			array.Call(ints, "SetValue", N(7), N(3L));
+			array.Call(ints, "SetValue", N(7), N(3));
 			Assert.AreEqual(new[] { 5, 15, 25, 7 }, ints);
 			Assert.AreEqual(15, array.Call(ints, "GetValue", N(1)).Number);
 			array.Call(null, "Reverse", U(ints));

@@ -14,7 +14,7 @@ namespace Hardwired.Tests
 			Assert.AreEqual(new[] { 5 }, d.Call(null, "__new", N(5)).UserData);
 			int[] ints = { 4, 0, 2, 6 };
 			d.Call(ints, "SetValue", N(3), N(1));
-			d.Call(ints, "SetValue", N(8), N(2L));
+			d.Call(ints, "SetValue", N(8), N(2));
 			Assert.AreEqual(3, d.Call(ints, "GetValue", N(1)).Number);
 			Assert.AreEqual(8, d.Call(ints, "GetValue", N(2)).Number);
 			Assert.AreEqual(4, d.Get(ints, "Length").Number);

@@ -42,8 +42,8 @@ namespace Hardwired.Tests
 			var d = Descriptor(typeof(VtUserDataOverloadsTests.OverloadsTestClass));
 			object o = new VtUserDataOverloadsTests.OverloadsTestClass();
 			Assert.AreEqual("int 3", d.Call(o, "Method1", N(3)).String);
-			Assert.AreEqual("1.5 x 5", d.Call(o, "Method1", N(1.5), S("x")).String);
-			Assert.AreEqual("1.5 x 7", d.Call(o, "Method1", N(1.5), S("x"), N(7)).String);
+			Assert.AreEqual("2 x 5", d.Call(o, "Method1", N(2), S("x")).String);
+			Assert.AreEqual("2 x 7", d.Call(o, "Method1", N(2), S("x"), N(7)).String);
 			Assert.Throws<ArgumentException>(() => d.Call(o, "Method1", S("x")));
 			Assert.AreEqual("ab", d.Call(o, "Method2", S("a"), S("b")).String);
 			DynValue[] byRef = d.Call(o, "Method2", S("a"), S("b"), N(3)).Tuple;

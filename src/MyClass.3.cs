@@ -21,11 +21,10 @@ using MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors;
 
 				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
 				{
-					// Scripts call __new with a single int, so this always builds a one-element
-					// array holding that int, not an array of that length; a count of 5 yields new
-					// int[]{5}. The cast throws if the interop layer hands over anything other
-					// than a boxed int.
-					return new int[]{(int)pars[0]};
+					// Scripts call __new with a single int, the length of the new array; a count
+					// of 5 yields new int[5], all zeros. The cast throws if the interop layer hands
+					// over anything other than a boxed int.
+					return new int[(int)pars[0]];
 				}
 			}
 

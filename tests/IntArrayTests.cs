@@ -11,7 +11,7 @@ namespace Hardwired.Tests
 		public void ScriptReachesIntArray()
 		{
 			var d = Descriptor(typeof(int[]));
-			Assert.AreEqual(new[] { 5 }, d.Call(null, "__new", N(5)).UserData);
+			Assert.AreEqual(new int[5], d.Call(null, "__new", N(5)).UserData);
 			int[] ints = { 4, 0, 2, 6 };
 			d.Call(ints, "SetValue", N(3), N(1));
 			d.Call(ints, "SetValue", N(8), N(2));

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors;
 using NUnit.Framework;
 using static Hardwired.Tests.Host;
 using Item = MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem;
@@ -59,6 +61,11 @@ namespace Hardwired.Tests
 			Assert.AreEqual(4, d.Call(grid, "GetValue", N(0), N(1)).Number);
 			var e = Assert.Throws<ArgumentException>(() => d.Call(grid, "get_Item", N(1)));
 			StringAssert.Contains("get_Item", e.Message);
+			// The second __new overload has the first one's parameters, so no call picks it: it is reached by its class.
+			var grids = typeof(MyNamespace.MyClass).GetNestedType("TYPE_1f6c21b9d2ba407f8815e4195628d3ab", BindingFlags.NonPublic);
+			var second = (HardwiredMethodMemberDescriptor)Activator.CreateInstance(grids.GetNestedType("MTHD_2601357a9287426faa0584b0ce1a01e1", BindingFlags.NonPublic), true);
+			var other = (int[,])second.Execute(Script, null, new[] { N(2), N(3) }).UserData;
+			Assert.AreEqual(new[] { 2, 3 }, new[] { other.GetLength(0), other.GetLength(1) });
 		}
 	}
 }

@@ -8,7 +8,7 @@ namespace MyNamespace
 
 	public abstract partial class MyClass
 	{
-		private sealed partial class TYPE_cad5306f62694a019a0d2753e1d2fca3 : HardwiredUserDataDescriptor
+		private sealed partial class ArrayDescriptor : HardwiredUserDataDescriptor
 		{
 			/// <summary>
 			/// Each nested class binds one .NET overload under the script-visible name given to

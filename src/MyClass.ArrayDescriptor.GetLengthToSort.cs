@@ -345,7 +345,7 @@ namespace MyNamespace
 {
 	public abstract partial class MyClass
 	{
-		private sealed partial class TYPE_cad5306f62694a019a0d2753e1d2fca3 : HardwiredUserDataDescriptor
+		private sealed partial class ArrayDescriptor : HardwiredUserDataDescriptor
 		{
 			/// <summary>
 			/// Exposes the array's GetLength to scripts. The dimension is zero-based, so for a 3x4

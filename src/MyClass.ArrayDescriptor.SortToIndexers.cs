@@ -9,7 +9,7 @@ namespace MyNamespace
 
 
 	public abstract partial class MyClass { 
-        private sealed partial class TYPE_cad5306f62694a019a0d2753e1d2fca3 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor
+        private sealed partial class ArrayDescriptor : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor
         {
             /// <summary>
             /// Descriptor that exposes the five-argument static Array.Sort overload to scripts.

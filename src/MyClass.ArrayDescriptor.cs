@@ -17,9 +17,9 @@ namespace MyNamespace
 {
     public abstract partial class MyClass
     {
-        sealed partial class TYPE_cad5306f62694a019a0d2753e1d2fca3 : HardwiredUserDataDescriptor
+        sealed partial class ArrayDescriptor : HardwiredUserDataDescriptor
         {
-            internal TYPE_cad5306f62694a019a0d2753e1d2fca3()
+            internal ArrayDescriptor()
                 : base(typeof(System.Array))
             {
                 base.AddMember("CreateInstance", new OverloadedMethodMemberDescriptor("CreateInstance", typeof(System.Array),            new IOverloadableMemberDescriptor[] {                                   new MTHD_4fee7fc3e1e9451696cde23946be93b6(),                                    new MTHD_a7a12c70e82c48fd8acacec8356025b3(),                                    new MTHD_195e4ae911754722884408720e81217f(),                                    new MTHD_dcbd9d025a2b44d691880a0e517516c5(),                                    new MTHD_5f112044b541441f8bf8cb8f5ed9b120(),                                    new MTHD_09f0bff2a91a40b7a8072aa6e5ed372c(),                                }));

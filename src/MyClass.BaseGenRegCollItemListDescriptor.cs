@@ -10,9 +10,9 @@ namespace MyNamespace
 { 
 	public abstract partial class MyClass 
 	{
-		private sealed partial class TYPE_728312c1affe4e99a286edc5d9020c48 : HardwiredUserDataDescriptor
+		private sealed partial class BaseGenRegCollItemListDescriptor : HardwiredUserDataDescriptor
 		{
-			internal TYPE_728312c1affe4e99a286edc5d9020c48()
+			internal BaseGenRegCollItemListDescriptor()
 				: base(typeof(global::System.Collections.Generic.List<global::MoonSharp.Interpreter.Tests.EndToEnd.CollectionsBaseGenRegisteredTests.RegCollItem>))
 			{
 				global::System.Type declaringType = typeof(global::System.Collections.Generic.List<global::MoonSharp.Interpreter.Tests.EndToEnd.CollectionsBaseGenRegisteredTests.RegCollItem>);

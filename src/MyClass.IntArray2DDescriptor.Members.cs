@@ -9,7 +9,7 @@ namespace MyNamespace
 {
     public abstract partial class MyClass
     {
-        private sealed partial class TYPE_1f6c21b9d2ba407f8815e4195628d3ab : HardwiredUserDataDescriptor
+        private sealed partial class IntArray2DDescriptor : HardwiredUserDataDescriptor
         {
             private sealed partial class MTHD_8e5067a97ba24f7286eab15738ebfd4a : HardwiredMethodMemberDescriptor
             {

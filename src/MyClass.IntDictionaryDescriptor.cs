@@ -9,13 +9,13 @@ namespace MyNamespace
 {
     public abstract partial class MyClass
     {
-		private sealed partial class TYPE_9302398a948a4cc883b9dff9976a4e80 : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor
+		private sealed partial class IntDictionaryDescriptor : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor
 		{
 			/// <summary>
 			/// Binds Dictionary&lt;int,int&gt; for scripts without reflection. Each member maps a
 			/// script-visible name to a hand-written descriptor that casts obj and pars directly.
 			/// </summary>
-			internal TYPE_9302398a948a4cc883b9dff9976a4e80()
+			internal IntDictionaryDescriptor()
 				: base(typeof(System.Collections.Generic.Dictionary<System.Int32, System.Int32>))
 			{
 				// All six constructor shapes share the single name __new, so scripts build a

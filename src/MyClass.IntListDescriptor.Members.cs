@@ -10,7 +10,7 @@ namespace MyNamespace
 {
 	public abstract partial class MyClass
 	{
-		private sealed partial class TYPE_690908c2f3234d4eb890ade67497dac8 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor
+		private sealed partial class IntListDescriptor : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor
 		{
 			/// <summary>
 			/// Each nested adapter binds one List&lt;int&gt; member to a fixed name and parameter

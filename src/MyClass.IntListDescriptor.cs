@@ -2,7 +2,7 @@ namespace MyNamespace
 {
 	public abstract partial class MyClass
 	{
-		private sealed partial class TYPE_690908c2f3234d4eb890ade67497dac8 : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor
+		private sealed partial class IntListDescriptor : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor
 		{
 			/// <summary>
 			/// Describes System.Collections.Generic.List&lt;int&gt; to MoonSharp with a fixed
@@ -10,7 +10,7 @@ namespace MyNamespace
 			/// Every member a script can name must be registered in this constructor; anything left
 			/// out is not reachable from Lua on this type.
 			/// </summary>
-			internal TYPE_690908c2f3234d4eb890ade67497dac8()
+			internal IntListDescriptor()
 				: base(typeof(System.Collections.Generic.List<int>))
 			{
 				// "__new" is the name MoonSharp looks up when a script calls the type as a

@@ -1,6 +1,6 @@
 namespace MyNamespace {
 	public abstract partial class MyClass {
-		private sealed partial class TYPE_22f0c3c36b3147bfb30a605ca30fde1c : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor {
+		private sealed partial class RegisteredRegCollItemListDescriptor : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor {
 			/// <summary>
 			/// Exposes List&lt;RegCollItem&gt;.Capacity to scripts as a read and write Int32
 			/// property.
@@ -46,14 +46,14 @@ namespace MyNamespace {
 			}
 		}
 
-		private sealed partial class TYPE_1f6c21b9d2ba407f8815e4195628d3ab : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor {
+		private sealed partial class IntArray2DDescriptor : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor {
 			/// <summary>
 			/// Registers every script-visible member of Int32[,] under its script name. Members
 			/// sharing a name are grouped in one OverloadedMethodMemberDescriptor, which chooses
 			/// among the listed overloads at call time. A name registered with an empty overload
 			/// array has nothing to dispatch to.
 			/// </summary>
-			internal TYPE_1f6c21b9d2ba407f8815e4195628d3ab() : base(typeof(global::System.Int32[,])) {
+			internal IntArray2DDescriptor() : base(typeof(global::System.Int32[,])) {
 				// "__new" is the script-side constructor name. Both entries take two Int32
 				// arguments, idx0 and idx1.
 				base.AddMember("__new", new global::MoonSharp.Interpreter.Interop.OverloadedMethodMemberDescriptor("__new", typeof(global::System.Int32[,]), new global::MoonSharp.Interpreter.Interop.BasicDescriptors.IOverloadableMemberDescriptor[2] {new MTHD_4f3f78a46aa44c63bf1c22d4bcfed8a6(), new MTHD_2601357a9287426faa0584b0ce1a01e1()}));

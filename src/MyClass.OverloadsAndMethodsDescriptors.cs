@@ -7,9 +7,9 @@ namespace MyNamespace
 {
 	public abstract partial class MyClass
 	{
-		sealed partial class TYPE_42c7f3d0acb341bca981275e2ecf79c9 : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor
+		sealed partial class OverloadsTestClassDescriptor : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor
 		{
-			internal TYPE_42c7f3d0acb341bca981275e2ecf79c9() : base(typeof(MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataOverloadsTests.OverloadsTestClass))
+			internal OverloadsTestClassDescriptor() : base(typeof(MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataOverloadsTests.OverloadsTestClass))
 {
  base.AddMember("Method1", new MoonSharp.Interpreter.Interop.OverloadedMethodMemberDescriptor("Method1", typeof(MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataOverloadsTests.OverloadsTestClass), new MoonSharp.Interpreter.Interop.BasicDescriptors.IOverloadableMemberDescriptor[]{
 new MTHD_884ae9375b684daeb5af67d72a097c4e(),new MTHD_0a6873e53fb34ff1baa5560987e8e5c9()}));
@@ -202,14 +202,14 @@ return obj.GetType();
 			
 		}
 		
-		sealed partial class TYPE_835b52631f614895b7b48ef29d9dfe1b : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor
+		sealed partial class MethodsSomeClassDescriptor : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor
 		{
 			/// <summary>
 			/// Registers every script-visible member of SomeClass under its script name. Each name
 			/// maps to an OverloadedMethodMemberDescriptor, and even a single overload is wrapped,
 			/// so every member dispatches the same way.
 			/// </summary>
-			internal TYPE_835b52631f614895b7b48ef29d9dfe1b() : base(typeof(MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMethodsTests.SomeClass))
+			internal MethodsSomeClassDescriptor() : base(typeof(MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMethodsTests.SomeClass))
 {
 // "__new" is the name the engine uses for construction, so calling the type from a script runs the
 // parameterless constructor bound below.

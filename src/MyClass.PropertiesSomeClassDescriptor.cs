@@ -9,9 +9,9 @@ namespace MyNamespace
 {
 	public abstract partial class MyClass
 	{
-		private sealed partial class TYPE_0fd7f1a4f76344ef81e0c9e5081fa739 : HardwiredUserDataDescriptor
+		private sealed partial class PropertiesSomeClassDescriptor : HardwiredUserDataDescriptor
 		{
-			internal TYPE_0fd7f1a4f76344ef81e0c9e5081fa739()
+			internal PropertiesSomeClassDescriptor()
 				: base(typeof(SomeClass))
 			{
 				AddSingleOverload("__new", new ConstructorMethod());

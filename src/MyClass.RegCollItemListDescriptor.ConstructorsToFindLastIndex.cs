@@ -8,7 +8,7 @@ namespace MyNamespace
 
 	public abstract partial class MyClass
 	{
-		private sealed partial class TYPE_8f6f2e3c154e4ac8a127ef998b64b06b : HardwiredUserDataDescriptor
+		private sealed partial class RegCollItemListDescriptor : HardwiredUserDataDescriptor
 		{
 			/// <summary>
 			/// Each nested class describes one overload. Several share a script-visible name, such

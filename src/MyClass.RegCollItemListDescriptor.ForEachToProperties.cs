@@ -2,7 +2,7 @@ namespace MyNamespace
 {
 	public abstract partial class MyClass
 	{
-		sealed partial class TYPE_8f6f2e3c154e4ac8a127ef998b64b06b : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor
+		sealed partial class RegCollItemListDescriptor : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor
 		{
 			/// <summary>
 			/// Dispatches the script-visible "ForEach" to the list's own ForEach. The single

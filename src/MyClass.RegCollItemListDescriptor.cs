@@ -2,7 +2,7 @@ namespace MyNamespace
 {
 	public abstract partial class MyClass
 	{
-		private sealed partial class TYPE_8f6f2e3c154e4ac8a127ef998b64b06b : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor
+		private sealed partial class RegCollItemListDescriptor : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor
 		{
 			/// <summary>
 			/// Runs once per descriptor instance and registers every script-visible member of
@@ -10,7 +10,7 @@ namespace MyNamespace
 			/// same type each block passes as descriptorItemType, or the members would describe a
 			/// different type from the one the descriptor is registered for.
 			/// </summary>
-			internal TYPE_8f6f2e3c154e4ac8a127ef998b64b06b()
+			internal RegCollItemListDescriptor()
 				: base(typeof(global::System.Collections.Generic.List<global::MoonSharp.Interpreter.Tests.EndToEnd.RegCollItem>))
 			{
 				{

@@ -11,7 +11,7 @@ namespace MyNamespace
 {
 	public abstract partial class MyClass
 	{
-		private sealed partial class TYPE_728312c1affe4e99a286edc5d9020c48 : HardwiredUserDataDescriptor
+		private sealed partial class BaseGenRegCollItemListDescriptor : HardwiredUserDataDescriptor
 		{
 			/// <summary>
 			/// Reports the hash of whatever object is passed in, so its value is only as stable as
@@ -80,9 +80,9 @@ namespace MyNamespace
 			}
 		}
 
-		private sealed class TYPE_50fe3e19ee7b4d34b2d94c2ec09ad8d4 : HardwiredUserDataDescriptor
+		private sealed class RegCollMethodsDescriptor : HardwiredUserDataDescriptor
 		{
-			internal TYPE_50fe3e19ee7b4d34b2d94c2ec09ad8d4()
+			internal RegCollMethodsDescriptor()
 				: base(typeof(CollectionsRegisteredTests.RegCollMethods))
 			{
 				Type declaringType = typeof(CollectionsRegisteredTests.RegCollMethods);
@@ -279,9 +279,9 @@ namespace MyNamespace
 			}
 		}
 
-		private sealed class TYPE_da3e72ee164847a58fb8b3fa12421a15 : HardwiredUserDataDescriptor
+		private sealed class RegisteredRegCollItemDescriptor : HardwiredUserDataDescriptor
 		{
-			internal TYPE_da3e72ee164847a58fb8b3fa12421a15()
+			internal RegisteredRegCollItemDescriptor()
 				: base(typeof(CollectionsRegisteredTests.RegCollItem))
 			{
 				Type declaringType = typeof(CollectionsRegisteredTests.RegCollItem);

@@ -3,7 +3,7 @@ namespace MyNamespace
 {
 	public abstract partial class MyClass
 	{
-		partial class TYPE_22f0c3c36b3147bfb30a605ca30fde1c : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor
+		partial class RegisteredRegCollItemListDescriptor : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredUserDataDescriptor
 		{
 			/// <summary>
 			/// Each nested class exposes exactly one member or one overload to scripts. Overloads

@@ -9,7 +9,7 @@ namespace MyNamespace
 {
     public abstract partial class MyClass
     {
-        private sealed partial class TYPE_22f0c3c36b3147bfb30a605ca30fde1c : HardwiredUserDataDescriptor
+        private sealed partial class RegisteredRegCollItemListDescriptor : HardwiredUserDataDescriptor
         {
             private sealed partial class MTHD_1f1bc19ccf094edc82200ebcb316c825 : HardwiredMethodMemberDescriptor
             {

@@ -62,7 +62,7 @@ namespace Hardwired.Tests
 			var e = Assert.Throws<ArgumentException>(() => d.Call(grid, "get_Item", N(1)));
 			StringAssert.Contains("get_Item", e.Message);
 			// The second __new overload has the first one's parameters, so no call picks it: it is reached by its class.
-			var grids = typeof(MyNamespace.MyClass).GetNestedType("TYPE_1f6c21b9d2ba407f8815e4195628d3ab", BindingFlags.NonPublic);
+			var grids = typeof(MyNamespace.MyClass).GetNestedType("IntArray2DDescriptor", BindingFlags.NonPublic);
 			var second = (HardwiredMethodMemberDescriptor)Activator.CreateInstance(grids.GetNestedType("MTHD_2601357a9287426faa0584b0ce1a01e1", BindingFlags.NonPublic), true);
 			var other = (int[,])second.Execute(Script, null, new[] { N(2), N(3) }).UserData;
 			Assert.AreEqual(new[] { 2, 3 }, new[] { other.GetLength(0), other.GetLength(1) });

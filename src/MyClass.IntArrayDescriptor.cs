@@ -164,7 +164,7 @@ using MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors;
 			{
 				// The constructor is registered under the name __new rather than .ctor; scripts
 				// reach it through that key, while the overload keeps .ctor as its own name.
-				this.AddMember("__new", new OverloadedMethodMemberDescriptor("__new", typeof(int[]), new IOverloadableMemberDescriptor[]{new IntArrayDescriptor.MTHD_4d33d06ef349464fb3c101d6c2600f21()}));
+				this.AddMember("__new", new OverloadedMethodMemberDescriptor("__new", typeof(int[]), new IOverloadableMemberDescriptor[]{new MTHD_4d33d06ef349464fb3c101d6c2600f21()}));
 				// Set, Address and Get get empty overload lists, so the names are known to the
 				// descriptor but no call through them can match any overload.
 				this.AddMember("Set", new OverloadedMethodMemberDescriptor("Set", typeof(int[]), new IOverloadableMemberDescriptor[0]));
@@ -173,14 +173,14 @@ using MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors;
 				// All eight GetValue overloads share one member, and the overloaded descriptor
 				// picks among them by the script's argument count and types; the int and long
 				// forms of the same arity compete here.
-				this.AddMember("GetValue", new OverloadedMethodMemberDescriptor("GetValue", typeof(int[]), new IOverloadableMemberDescriptor[]{new IntArrayDescriptor.MTHD_257a1325ac884d209bbbdfd4ed36376b(),
-				new IntArrayDescriptor.MTHD_3d054e4834014f38ad5b29691c687b35(),
-				new IntArrayDescriptor.MTHD_15ff51e17ecc4ff38e662b9ef8e37f3c(),
-				new IntArrayDescriptor.MTHD_e9aa9fd693214bb7b2d0839c6f594849(),
-				new IntArrayDescriptor.MTHD_5869a18d07354a47997674a81ef8b55a(),
-				new IntArrayDescriptor.MTHD_11804194c1f24a588b87af605ac7888d(),
-				new IntArrayDescriptor.MTHD_22c47ff2e0684318b46c9eaee3b57e11(),
-				new IntArrayDescriptor.MTHD_bd4562cb6d354175a90d2582fba2c7bf()}));
+				this.AddMember("GetValue", new OverloadedMethodMemberDescriptor("GetValue", typeof(int[]), new IOverloadableMemberDescriptor[]{new MTHD_257a1325ac884d209bbbdfd4ed36376b(),
+				new MTHD_3d054e4834014f38ad5b29691c687b35(),
+				new MTHD_15ff51e17ecc4ff38e662b9ef8e37f3c(),
+				new MTHD_e9aa9fd693214bb7b2d0839c6f594849(),
+				new MTHD_5869a18d07354a47997674a81ef8b55a(),
+				new MTHD_11804194c1f24a588b87af605ac7888d(),
+				new MTHD_22c47ff2e0684318b46c9eaee3b57e11(),
+				new MTHD_bd4562cb6d354175a90d2582fba2c7bf()}));
 				// SetValue takes the same eight shapes as GetValue, so reads and writes accept
 				// matching index lists.
 				this.AddMember("SetValue", new OverloadedMethodMemberDescriptor("SetValue", typeof(int[]), new IOverloadableMemberDescriptor[]{new ArrayDescriptor.MTHD_b66043abee64487e8d2b235dacac67d1(),

@@ -17,22 +17,22 @@ namespace MyNamespace
             {
                 // For a struct, `default` gives a zero-filled instance; for a reference type it
                 // gives null. So `__new` from script never runs a constructor body.
-                this.AddMember("__new", (IMemberDescriptor) new OverloadedMethodMemberDescriptor("__new", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass), (IEnumerable<IOverloadableMemberDescriptor>) new MyClass.IndexerTestClassDescriptor.VTDC_71699a3fe96f4c78a42cc29499658964[1]{ new MyClass.IndexerTestClassDescriptor.VTDC_71699a3fe96f4c78a42cc29499658964()}));
+                this.AddMember("__new", new OverloadedMethodMemberDescriptor("__new", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass), new IOverloadableMemberDescriptor[1]{ new VTDC_71699a3fe96f4c78a42cc29499658964()}));
                 // The two `get_Item` overloads differ only in arity (one index versus three). The
                 // overloaded descriptor must choose between them by the number of script
                 // arguments, so adding another three-int overload would make calls ambiguous.
-                this.AddMember("get_Item", (IMemberDescriptor) new OverloadedMethodMemberDescriptor("get_Item", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass), (IEnumerable<IOverloadableMemberDescriptor>) new IOverloadableMemberDescriptor[2]{ new MyClass.IndexerTestClassDescriptor.MTHD_11ba849869dc449faedb55221f81b877(), new MyClass.IndexerTestClassDescriptor.MTHD_44b8a9a1c1bf466b8b48f74bf4f98b8f()}));
+                this.AddMember("get_Item", new OverloadedMethodMemberDescriptor("get_Item", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass), new IOverloadableMemberDescriptor[2]{ new MTHD_11ba849869dc449faedb55221f81b877(), new MTHD_44b8a9a1c1bf466b8b48f74bf4f98b8f()}));
                 // Both setter overloads sit under one `set_Item` entry, mirroring `get_Item`.
                 // Script index assignment resolves through this name, so renaming it breaks writes
                 // from script.
-                this.AddMember("set_Item", (IMemberDescriptor) new OverloadedMethodMemberDescriptor("set_Item", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass), (IEnumerable<IOverloadableMemberDescriptor>) new IOverloadableMemberDescriptor[2]{ new MyClass.IndexerTestClassDescriptor.MTHD_6ea4fbce8dc6462bb9a1281bf4cfe0cd(), new MyClass.IndexerTestClassDescriptor.MTHD_796311d665404f71abd5c253a871eee1()}));
-                this.AddMember("Equals", (IMemberDescriptor) new OverloadedMethodMemberDescriptor("Equals", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass), (IEnumerable<IOverloadableMemberDescriptor>) new IOverloadableMemberDescriptor[1]{ new MyClass.IndexerTestClassDescriptor.MTHD_5cd52fa6de81418f872b8baf75a02c50()}));
-                this.AddMember("GetHashCode", (IMemberDescriptor) new OverloadedMethodMemberDescriptor("GetHashCode", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass), (IEnumerable<IOverloadableMemberDescriptor>) new IOverloadableMemberDescriptor[1]{ new MyClass.IndexerTestClassDescriptor.MTHD_59c8bab0584745329353e8c3b78abefb()}));
-                this.AddMember("ToString", (IMemberDescriptor) new OverloadedMethodMemberDescriptor("ToString", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass), (IEnumerable<IOverloadableMemberDescriptor>) new IOverloadableMemberDescriptor[1]{ new MyClass.IndexerTestClassDescriptor.MTHD_898f47a968904ee6815025ba285e2390()}));
-                this.AddMember("GetType", (IMemberDescriptor) new OverloadedMethodMemberDescriptor("GetType", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass), (IEnumerable<IOverloadableMemberDescriptor>) new IOverloadableMemberDescriptor[1]{ new MyClass.IndexerTestClassDescriptor.MTHD_57bab4df2c7543578c5536a02b302f0e()}));
+                this.AddMember("set_Item", new OverloadedMethodMemberDescriptor("set_Item", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass), new IOverloadableMemberDescriptor[2]{ new MTHD_6ea4fbce8dc6462bb9a1281bf4cfe0cd(), new MTHD_796311d665404f71abd5c253a871eee1()}));
+                this.AddMember("Equals", new OverloadedMethodMemberDescriptor("Equals", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass), new IOverloadableMemberDescriptor[1]{ new MTHD_5cd52fa6de81418f872b8baf75a02c50()}));
+                this.AddMember("GetHashCode", new OverloadedMethodMemberDescriptor("GetHashCode", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass), new IOverloadableMemberDescriptor[1]{ new MTHD_59c8bab0584745329353e8c3b78abefb()}));
+                this.AddMember("ToString", new OverloadedMethodMemberDescriptor("ToString", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass), new IOverloadableMemberDescriptor[1]{ new MTHD_898f47a968904ee6815025ba285e2390()}));
+                this.AddMember("GetType", new OverloadedMethodMemberDescriptor("GetType", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass), new IOverloadableMemberDescriptor[1]{ new MTHD_57bab4df2c7543578c5536a02b302f0e()}));
                 // This field is registered by name alone, with no overload wrapper, because a
                 // field has a single accessor pair rather than candidate signatures.
-                this.AddMember("mymap", (IMemberDescriptor) new MyClass.IndexerTestClassDescriptor.FLDV_91b7839f27f64a53a318aade6d73d5d1());
+                this.AddMember("mymap", new FLDV_91b7839f27f64a53a318aade6d73d5d1());
             }
             #region Nested CTOR method implementation for VTDC
 
@@ -159,7 +159,7 @@ namespace MyNamespace
             sealed class MTHD_57bab4df2c7543578c5536a02b302f0e : HardwiredMethodMemberDescriptor
             {
                 internal MTHD_57bab4df2c7543578c5536a02b302f0e() { Initialize("GetType", false, new ParameterDescriptor[0], false); }
-                protected override object Invoke(Script script, object obj, object[] pars, int argscount) { return ((object)obj).GetType(); }
+                protected override object Invoke(Script script, object obj, object[] pars, int argscount) { return obj.GetType(); }
             }
             #endregion
 
@@ -171,7 +171,7 @@ namespace MyNamespace
             /// </summary>
             sealed class FLDV_91b7839f27f64a53a318aade6d73d5d1 : HardwiredMemberDescriptor
             {
-                internal FLDV_91b7839f27f64a53a318aade6d73d5d1() : base(typeof (Dictionary<int, int>), "mymap", false, (MemberDescriptorAccess)1) { }
+                internal FLDV_91b7839f27f64a53a318aade6d73d5d1() : base(typeof (Dictionary<int, int>), "mymap", false, MemberDescriptorAccess.CanRead) { }
                 protected override object GetValueImpl(Script script, object obj) { return ((MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass)obj).mymap; }
             }
             #endregion
@@ -189,17 +189,17 @@ namespace MyNamespace
             internal ClassWithCountDescriptor()
             : base(typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithCount))
             {
-                this.AddMember("__new", (IMemberDescriptor) new OverloadedMethodMemberDescriptor("__new", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithCount), (IEnumerable<IOverloadableMemberDescriptor>) new MyClass.ClassWithCountDescriptor.VTDC_d215af6892fc4be291c49c9d8d733a05[1]{ new MyClass.ClassWithCountDescriptor.VTDC_d215af6892fc4be291c49c9d8d733a05()}));
+                this.AddMember("__new", new OverloadedMethodMemberDescriptor("__new", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithCount), new IOverloadableMemberDescriptor[1]{ new VTDC_d215af6892fc4be291c49c9d8d733a05()}));
                 // `Count` is exposed twice: as the callable method `get_Count` and, at the end, as
                 // the readable property `Count`. Scripts may use either form.
-                this.AddMember("get_Count", (IMemberDescriptor) new OverloadedMethodMemberDescriptor("get_Count", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithCount), (IEnumerable<IOverloadableMemberDescriptor>) new MyClass.ClassWithCountDescriptor.MTHD_4db47e0edd2b491eb1d8a798b035524d[1]{ new MyClass.ClassWithCountDescriptor.MTHD_4db47e0edd2b491eb1d8a798b035524d()}));
-                this.AddMember("Equals", (IMemberDescriptor) new OverloadedMethodMemberDescriptor("Equals", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithCount), (IEnumerable<IOverloadableMemberDescriptor>) new MyClass.ClassWithCountDescriptor.MTHD_8481b1519e7044eab911ecbd3e95549b[1]{ new MyClass.ClassWithCountDescriptor.MTHD_8481b1519e7044eab911ecbd3e95549b()}));
-                this.AddMember("GetHashCode", (IMemberDescriptor) new OverloadedMethodMemberDescriptor("GetHashCode", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithCount), (IEnumerable<IOverloadableMemberDescriptor>) new MyClass.ClassWithCountDescriptor.MTHD_11e1a87f1f964e2bab57c1d5a064b436[1]{ new MyClass.ClassWithCountDescriptor.MTHD_11e1a87f1f964e2bab57c1d5a064b436()}));
-                this.AddMember("ToString", (IMemberDescriptor) new OverloadedMethodMemberDescriptor("ToString", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithCount), (IEnumerable<IOverloadableMemberDescriptor>) new MyClass.ClassWithCountDescriptor.MTHD_3f66b77d99784435a86399c94e65817f[1]{ new MyClass.ClassWithCountDescriptor.MTHD_3f66b77d99784435a86399c94e65817f()}));
-                this.AddMember("GetType", (IMemberDescriptor) new OverloadedMethodMemberDescriptor("GetType", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithCount), (IEnumerable<IOverloadableMemberDescriptor>) new MyClass.ClassWithCountDescriptor.MTHD_ae76d04d10d84e408cf2a151e38e388e[1]{ new MyClass.ClassWithCountDescriptor.MTHD_ae76d04d10d84e408cf2a151e38e388e()}));
+                this.AddMember("get_Count", new OverloadedMethodMemberDescriptor("get_Count", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithCount), new IOverloadableMemberDescriptor[1]{ new MTHD_4db47e0edd2b491eb1d8a798b035524d()}));
+                this.AddMember("Equals", new OverloadedMethodMemberDescriptor("Equals", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithCount), new IOverloadableMemberDescriptor[1]{ new MTHD_8481b1519e7044eab911ecbd3e95549b()}));
+                this.AddMember("GetHashCode", new OverloadedMethodMemberDescriptor("GetHashCode", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithCount), new IOverloadableMemberDescriptor[1]{ new MTHD_11e1a87f1f964e2bab57c1d5a064b436()}));
+                this.AddMember("ToString", new OverloadedMethodMemberDescriptor("ToString", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithCount), new IOverloadableMemberDescriptor[1]{ new MTHD_3f66b77d99784435a86399c94e65817f()}));
+                this.AddMember("GetType", new OverloadedMethodMemberDescriptor("GetType", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithCount), new IOverloadableMemberDescriptor[1]{ new MTHD_ae76d04d10d84e408cf2a151e38e388e()}));
                 // Registering the property under the plain name `Count` is what makes `obj.Count`
                 // resolve from script without a call.
-                this.AddMember("Count", (IMemberDescriptor) new MyClass.ClassWithCountDescriptor.PROP_f60ebf3baa724a779fb5641d57a5c485());
+                this.AddMember("Count", new PROP_f60ebf3baa724a779fb5641d57a5c485());
             }
             #region Nested CTOR method implementation for VTDC
 
@@ -268,10 +268,10 @@ namespace MyNamespace
             {
                 internal MTHD_ae76d04d10d84e408cf2a151e38e388e() { Initialize("GetType", false, new ParameterDescriptor[0], false); }
                 /// <summary>
-                /// `obj` is already boxed, so the `object` cast only selects `Object.GetType`. It
-                /// reports the runtime struct type, not `ValueType`.
+                /// `obj` is the boxed struct, so `Object.GetType` reports the runtime struct type,
+                /// not `ValueType`.
                 /// </summary>
-                protected override object Invoke(Script script, object obj, object[] pars, int argscount) { return ((object)obj).GetType(); }
+                protected override object Invoke(Script script, object obj, object[] pars, int argscount) { return obj.GetType(); }
             }
             #endregion
 
@@ -284,15 +284,15 @@ namespace MyNamespace
             sealed class PROP_f60ebf3baa724a779fb5641d57a5c485 : HardwiredMemberDescriptor
             {
                 /// <summary>
-                /// The declared type `int` must match the cast in `GetValueImpl`. If `Count`
-                /// changed type, both places would need to agree.
+                /// The declared type `int` must match the type of `Count`. If `Count` changed type,
+                /// both places would need to agree.
                 /// </summary>
-                internal PROP_f60ebf3baa724a779fb5641d57a5c485() : base(typeof (int), "Count", false, (MemberDescriptorAccess)1) { }
+                internal PROP_f60ebf3baa724a779fb5641d57a5c485() : base(typeof (int), "Count", false, MemberDescriptorAccess.CanRead) { }
                 /// <summary>
-                /// The explicit `(int)` keeps the returned box an `Int32`, matching the
+                /// `Count` is an `int`, so the returned box is an `Int32`, matching the
                 /// `typeof(int)` declared in the constructor.
                 /// </summary>
-                protected override object GetValueImpl(Script script, object obj) { return (int)((MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithCount)obj).Count; }
+                protected override object GetValueImpl(Script script, object obj) { return ((MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithCount)obj).Count; }
             }
             #endregion
 
@@ -310,16 +310,16 @@ namespace MyNamespace
             internal ClassWithLengthDescriptor()
             : base(typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithLength))
             {
-                this.AddMember("__new", (IMemberDescriptor) new OverloadedMethodMemberDescriptor("__new", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithLength), (IEnumerable<IOverloadableMemberDescriptor>) new MyClass.ClassWithLengthDescriptor.VTDC_56dc581adb424237a8b68cd94e0b181c[1]{ new MyClass.ClassWithLengthDescriptor.VTDC_56dc581adb424237a8b68cd94e0b181c()}));
+                this.AddMember("__new", new OverloadedMethodMemberDescriptor("__new", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithLength), new IOverloadableMemberDescriptor[1]{ new VTDC_56dc581adb424237a8b68cd94e0b181c()}));
                 // `Length` is exposed both as the method `get_Length` and, at the end, as the
                 // property `Length`.
-                this.AddMember("get_Length", (IMemberDescriptor) new OverloadedMethodMemberDescriptor("get_Length", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithLength), (IEnumerable<IOverloadableMemberDescriptor>) new MyClass.ClassWithLengthDescriptor.MTHD_73f291072e91463a9c4bda03c2248947[1]{ new MyClass.ClassWithLengthDescriptor.MTHD_73f291072e91463a9c4bda03c2248947()}));
-                this.AddMember("Equals", (IMemberDescriptor) new OverloadedMethodMemberDescriptor("Equals", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithLength), (IEnumerable<IOverloadableMemberDescriptor>) new MyClass.ClassWithLengthDescriptor.MTHD_a10e7b78993a4a79ab81c414a4806d46[1]{ new MyClass.ClassWithLengthDescriptor.MTHD_a10e7b78993a4a79ab81c414a4806d46()}));
-                this.AddMember("GetHashCode", (IMemberDescriptor) new OverloadedMethodMemberDescriptor("GetHashCode", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithLength), (IEnumerable<IOverloadableMemberDescriptor>) new MyClass.ClassWithLengthDescriptor.MTHD_1905d170c0d645609a2aa37b03ecadf1[1]{ new MyClass.ClassWithLengthDescriptor.MTHD_1905d170c0d645609a2aa37b03ecadf1()}));
-                this.AddMember("ToString", (IMemberDescriptor) new OverloadedMethodMemberDescriptor("ToString", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithLength), (IEnumerable<IOverloadableMemberDescriptor>) new MyClass.ClassWithLengthDescriptor.MTHD_a129ab7ae0ab454c9eb39b80a7ac4e38[1]{ new MyClass.ClassWithLengthDescriptor.MTHD_a129ab7ae0ab454c9eb39b80a7ac4e38()}));
-                this.AddMember("GetType", (IMemberDescriptor) new OverloadedMethodMemberDescriptor("GetType", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithLength), (IEnumerable<IOverloadableMemberDescriptor>) new MyClass.ClassWithLengthDescriptor.MTHD_99d0560b84bc4e579bcff91ac6db1482[1]{ new MyClass.ClassWithLengthDescriptor.MTHD_99d0560b84bc4e579bcff91ac6db1482()}));
+                this.AddMember("get_Length", new OverloadedMethodMemberDescriptor("get_Length", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithLength), new IOverloadableMemberDescriptor[1]{ new MTHD_73f291072e91463a9c4bda03c2248947()}));
+                this.AddMember("Equals", new OverloadedMethodMemberDescriptor("Equals", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithLength), new IOverloadableMemberDescriptor[1]{ new MTHD_a10e7b78993a4a79ab81c414a4806d46()}));
+                this.AddMember("GetHashCode", new OverloadedMethodMemberDescriptor("GetHashCode", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithLength), new IOverloadableMemberDescriptor[1]{ new MTHD_1905d170c0d645609a2aa37b03ecadf1()}));
+                this.AddMember("ToString", new OverloadedMethodMemberDescriptor("ToString", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithLength), new IOverloadableMemberDescriptor[1]{ new MTHD_a129ab7ae0ab454c9eb39b80a7ac4e38()}));
+                this.AddMember("GetType", new OverloadedMethodMemberDescriptor("GetType", typeof (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithLength), new IOverloadableMemberDescriptor[1]{ new MTHD_99d0560b84bc4e579bcff91ac6db1482()}));
                 // The plain name `Length` is what script property reads look up.
-                this.AddMember("Length", (IMemberDescriptor) new MyClass.ClassWithLengthDescriptor.PROP_0628dfd39daf4e5ea6bcc0d84265a622());
+                this.AddMember("Length", new PROP_0628dfd39daf4e5ea6bcc0d84265a622());
             }
             #region Nested CTOR method implementation for VTDC
 
@@ -379,7 +379,7 @@ namespace MyNamespace
             sealed class MTHD_99d0560b84bc4e579bcff91ac6db1482 : HardwiredMethodMemberDescriptor
             {
                 internal MTHD_99d0560b84bc4e579bcff91ac6db1482() { Initialize("GetType", false, new ParameterDescriptor[0], false); }
-                protected override object Invoke(Script script, object obj, object[] pars, int argscount) { return ((object)obj).GetType(); }
+                protected override object Invoke(Script script, object obj, object[] pars, int argscount) { return obj.GetType(); }
             }
             #endregion
 
@@ -387,12 +387,12 @@ namespace MyNamespace
 
             sealed class PROP_0628dfd39daf4e5ea6bcc0d84265a622 : HardwiredMemberDescriptor
             {
-                internal PROP_0628dfd39daf4e5ea6bcc0d84265a622() : base(typeof (int), "Length", false, (MemberDescriptorAccess)1) { }
+                internal PROP_0628dfd39daf4e5ea6bcc0d84265a622() : base(typeof (int), "Length", false, MemberDescriptorAccess.CanRead) { }
                 /// <summary>
-                /// The cast to `int` keeps the boxed result consistent with the `typeof(int)`
+                /// `Length` is an `int`, so the boxed result is consistent with the `typeof(int)`
                 /// declared for this property.
                 /// </summary>
-                protected override object GetValueImpl(Script script, object obj) { return (int)((MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithLength)obj).Length; }
+                protected override object GetValueImpl(Script script, object obj) { return ((MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMetaTests.ClassWithLength)obj).Length; }
             }
             #endregion
 

@@ -70,12 +70,12 @@ namespace MyNamespace
 			}
 			private sealed class FLDV_867ce86f8745494b92cf98b9474534f7 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor {
 				/// <summary>
-				/// MemberDescriptorAccess value 3 is passed here and for NIntProp, ObjProp and
-				/// StaticProp, all of which override SetValueImpl; value 1 is used only for
-				/// RoIntProp and ConstIntProp, which override GetValueImpl alone, so the access
-				/// value must stay in step with which overrides exist.
+				/// CanRead | CanWrite is passed here and for NIntProp, ObjProp and StaticProp, all
+				/// of which override SetValueImpl; CanRead alone is used only for RoIntProp and
+				/// ConstIntProp, which override GetValueImpl alone, so the access value must stay
+				/// in step with which overrides exist.
 				/// </summary>
-				public FLDV_867ce86f8745494b92cf98b9474534f7() : base(typeof(int), "IntProp", false, (global::MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess)3) {}
+				public FLDV_867ce86f8745494b92cf98b9474534f7() : base(typeof(int), "IntProp", false, global::MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess.CanRead | global::MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess.CanWrite) {}
 				protected override object GetValueImpl(Script script, object obj) {
 					return ((global::MoonSharp.Interpreter.Tests.EndToEnd.UserDataFieldsTests.SomeClass)obj).IntProp;
 				}
@@ -89,7 +89,7 @@ namespace MyNamespace
 				}
 			}
 			private sealed class FLDV_8747b0f86145436e8502b625980a61f5 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor {
-				public FLDV_8747b0f86145436e8502b625980a61f5() : base(typeof(int), "RoIntProp", false, (global::MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess)1) {}
+				public FLDV_8747b0f86145436e8502b625980a61f5() : base(typeof(int), "RoIntProp", false, global::MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess.CanRead) {}
 				protected override object GetValueImpl(Script script, object obj) {
 					return ((global::MoonSharp.Interpreter.Tests.EndToEnd.UserDataFieldsTests.SomeClass)obj).RoIntProp;
 				}
@@ -99,7 +99,7 @@ namespace MyNamespace
 				/// The declared type is Nullable&lt;Int32&gt; rather than int, so the interop layer
 				/// can hand null through to SetValueImpl for this member.
 				/// </summary>
-				public FLDV_a8fdf57392e14247aa2dc3627bc2e8f5() : base(typeof(global::System.Nullable<Int32>), "NIntProp", false, (global::MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess)3) {}
+				public FLDV_a8fdf57392e14247aa2dc3627bc2e8f5() : base(typeof(global::System.Nullable<Int32>), "NIntProp", false, global::MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess.CanRead | global::MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess.CanWrite) {}
 				protected override object GetValueImpl(Script script, object obj) {
 					return ((global::MoonSharp.Interpreter.Tests.EndToEnd.UserDataFieldsTests.SomeClass)obj).NIntProp;
 				}
@@ -113,7 +113,7 @@ namespace MyNamespace
 				}
 			}
 			private sealed class FLDV_2acfdeb87bd44df6bf0b2e7e3b751b10 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor {
-				public FLDV_2acfdeb87bd44df6bf0b2e7e3b751b10() : base(typeof(object), "ObjProp", false, (global::MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess)3) {}
+				public FLDV_2acfdeb87bd44df6bf0b2e7e3b751b10() : base(typeof(object), "ObjProp", false, global::MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess.CanRead | global::MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess.CanWrite) {}
 				protected override object GetValueImpl(Script script, object obj) {
 					return ((global::MoonSharp.Interpreter.Tests.EndToEnd.UserDataFieldsTests.SomeClass)obj).ObjProp;
 				}
@@ -122,7 +122,7 @@ namespace MyNamespace
 				}
 			}
 			private sealed class FLDV_f9a3571998704baa8aa6107181680a46 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor {
-				public FLDV_f9a3571998704baa8aa6107181680a46() : base(typeof(string), "StaticProp", true, (global::MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess)3) {}
+				public FLDV_f9a3571998704baa8aa6107181680a46() : base(typeof(string), "StaticProp", true, global::MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess.CanRead | global::MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess.CanWrite) {}
 				protected override object GetValueImpl(Script script, object obj) {
 					return global::MoonSharp.Interpreter.Tests.EndToEnd.UserDataFieldsTests.SomeClass.StaticProp;
 				}
@@ -139,7 +139,7 @@ namespace MyNamespace
 				/// obj and reads SomeClass directly; the instance members pass false and cast obj
 				/// instead.
 				/// </summary>
-				public FLDV_1a5e48fdcfbf4ed7a7f1292b1df75782() : base(typeof(int), "ConstIntProp", true, (global::MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess)1) {}
+				public FLDV_1a5e48fdcfbf4ed7a7f1292b1df75782() : base(typeof(int), "ConstIntProp", true, global::MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess.CanRead) {}
 				protected override object GetValueImpl(Script script, object obj) {
 					return global::MoonSharp.Interpreter.Tests.EndToEnd.UserDataFieldsTests.SomeClass.ConstIntProp;
 				}

@@ -7,11 +7,11 @@ namespace MyNamespace {
 			/// </summary>
 			private sealed class PROP_de472cfe637b46dfb5d30ef3af1c71ac : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor {
 				/// <summary>
-				/// Access 3 sets both the read and the write flag, matching that this descriptor
-				/// overrides both GetValueImpl and SetValueImpl. Dropping the write flag would
-				/// leave the setter below unreachable from scripts.
+				/// CanRead | CanWrite sets both the read and the write flag, matching that this
+				/// descriptor overrides both GetValueImpl and SetValueImpl. Dropping the write flag
+				/// would leave the setter below unreachable from scripts.
 				/// </summary>
-				internal PROP_de472cfe637b46dfb5d30ef3af1c71ac() : base(typeof(int), "Capacity", false, (MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess)3) {}
+				internal PROP_de472cfe637b46dfb5d30ef3af1c71ac() : base(typeof(int), "Capacity", false, MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess.CanRead | MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess.CanWrite) {}
 
 				protected override object GetValueImpl(MoonSharp.Interpreter.Script script, object obj) {
 					// The cast assumes obj is always the List<RegCollItem> this descriptor was
@@ -35,10 +35,10 @@ namespace MyNamespace {
 			/// </summary>
 			private sealed class PROP_5fa69c7110f24aaca2f5ac39fe3719f5 : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor {
 				/// <summary>
-				/// Access 1 is read only, so there is no SetValueImpl here. A script assignment to
-				/// Count is rejected by the descriptor rather than reaching the list.
+				/// CanRead alone is read only, so there is no SetValueImpl here. A script assignment
+				/// to Count is rejected by the descriptor rather than reaching the list.
 				/// </summary>
-				internal PROP_5fa69c7110f24aaca2f5ac39fe3719f5() : base(typeof(int), "Count", false, (MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess)1) {}
+				internal PROP_5fa69c7110f24aaca2f5ac39fe3719f5() : base(typeof(int), "Count", false, MoonSharp.Interpreter.Interop.BasicDescriptors.MemberDescriptorAccess.CanRead) {}
 
 				protected override object GetValueImpl(MoonSharp.Interpreter.Script script, object obj) {
 					return ((global::System.Collections.Generic.List<global::MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>)obj).Count;
@@ -102,7 +102,7 @@ namespace MyNamespace {
 					// The true flag marks this as a static member, so Invoke ignores obj. Neither
 					// parameter has a default value, and neither is out, ref or variadic.
 					base.Initialize(".ctor", true, new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[2] {
-						            new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("idx0", typeof(global::System.Int32), false, (object)null, false, false, false), new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("idx1", typeof(global::System.Int32), false, (object)null, false, false, false)}, false);
+						            new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("idx0", typeof(global::System.Int32), false, null, false, false, false), new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("idx1", typeof(global::System.Int32), false, null, false, false, false)}, false);
 				}
 
 				protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount) {
@@ -116,7 +116,7 @@ namespace MyNamespace {
 			private sealed class MTHD_2601357a9287426faa0584b0ce1a01e1 : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor {
 				internal MTHD_2601357a9287426faa0584b0ce1a01e1() {
 					base.Initialize(".ctor", true, new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[2] {
-						            new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("idx0", typeof(global::System.Int32), false, (object)null, false, false, false), new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("idx1", typeof(global::System.Int32), false, (object)null, false, false, false)}, false);
+						            new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("idx0", typeof(global::System.Int32), false, null, false, false, false), new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("idx1", typeof(global::System.Int32), false, null, false, false, false)}, false);
 				}
 
 				protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount) {
@@ -131,7 +131,7 @@ namespace MyNamespace {
 					// The final true marks "indices" as variadic, so a script can pass the indices
 					// as separate arguments. They reach Invoke gathered into one Int32[].
 					base.Initialize("GetValue", false, new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[1] {
-						            new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("indices", typeof(global::System.Int32[]), false, (object)null, false, false, true)}, false);
+						            new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("indices", typeof(global::System.Int32[]), false, null, false, false, true)}, false);
 				}
 
 				protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount) {
@@ -146,7 +146,7 @@ namespace MyNamespace {
 			private sealed class MTHD_894d6343cabc40e986d6d9bc95293e8f : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor {
 				internal MTHD_894d6343cabc40e986d6d9bc95293e8f() {
 					base.Initialize("GetValue", false, new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[1] {
-						            new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("index", typeof(global::System.Int32), false, (object)null, false, false, false)}, false);
+						            new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("index", typeof(global::System.Int32), false, null, false, false, false)}, false);
 				}
 
 				protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount) {
@@ -160,7 +160,7 @@ namespace MyNamespace {
 			private sealed class MTHD_c9eedcb610354ee8a2de5ee477add58f : MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMethodMemberDescriptor {
 				internal MTHD_c9eedcb610354ee8a2de5ee477add58f() {
 					base.Initialize("GetValue", false, new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[2] {
-						            new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("index1", typeof(global::System.Int32), false, (object)null, false, false, false), new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("index2", typeof(global::System.Int32), false, (object)null, false, false, false)}, false);
+						            new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("index1", typeof(global::System.Int32), false, null, false, false, false), new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("index2", typeof(global::System.Int32), false, null, false, false, false)}, false);
 				}
 
 				protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount) {
@@ -175,7 +175,7 @@ namespace MyNamespace {
 					// Describes the three-index GetValue overload. On a rank 2 array, calling it
 					// would throw ArgumentException from Array.GetValue.
 					base.Initialize("GetValue", false, new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor[3] {
-						            new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("index1", typeof(global::System.Int32), false, (object)null, false, false, false), new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("index2", typeof(global::System.Int32), false, (object)null, false, false, false), new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("index3", typeof(global::System.Int32), false, (object)null, false, false, false)}, false);
+						            new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("index1", typeof(global::System.Int32), false, null, false, false, false), new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("index2", typeof(global::System.Int32), false, null, false, false, false), new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("index3", typeof(global::System.Int32), false, null, false, false, false)}, false);
 				}
 			}
 		}

@@ -1,5 +1,3 @@
-#pragma warning disable 114,108,162
-
 namespace MyNamespace
 {
 	using System;

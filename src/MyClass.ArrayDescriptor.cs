@@ -1,4 +1,3 @@
-#pragma warning disable 414, 169
 using System;
 
 using MoonSharp.Interpreter;
@@ -6,11 +5,6 @@ using MoonSharp.Interpreter.Interop;
 using MoonSharp.Interpreter.Interop.BasicDescriptors;
 using MoonSharp.Interpreter.Interop.StandardDescriptors;
 using MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors;
-#if NETFX_CORE
-
-using MoonSharp.Interpreter.Compatibility.NetStandard.Reflection;
-#else
-#endif
 
 
 namespace MyNamespace

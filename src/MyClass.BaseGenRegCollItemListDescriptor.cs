@@ -1,6 +1,3 @@
-#pragma warning disable 1591
-#pragma warning disable 0169
-
 using MoonSharp.Interpreter.Interop;
 using MoonSharp.Interpreter.Interop.BasicDescriptors;
 using MoonSharp.Interpreter.Interop.StandardDescriptors;

@@ -4,8 +4,6 @@ using MoonSharp.Interpreter;
 using MoonSharp.Interpreter.Interop;
 using System.Linq;
 
-#pragma warning disable 219 // variable assigned but not used.
-
 namespace MyNamespace
 {
 	public abstract partial class MyClass

@@ -101,8 +101,8 @@ namespace MyNamespace
                 /// </summary>
                 protected override object Invoke(Script script, object obj, object[] pars, int argscount)
                 {
-                    MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass obj1 = (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass)obj;
-                    obj1[(int)pars[0]] = (int)pars[1];
+                    MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass instance = (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass)obj;
+                    instance[(int)pars[0]] = (int)pars[1];
                     // Setter calls have no result, so null is returned to the script.
                     return null;
                 }
@@ -120,8 +120,8 @@ namespace MyNamespace
                 internal MTHD_796311d665404f71abd5c253a871eee1() { Initialize("set_Item", false, new ParameterDescriptor[4]{new ParameterDescriptor("idx1", typeof (int), false, null, false, false, false), new ParameterDescriptor("idx2", typeof (int), false, null, false, false, false), new ParameterDescriptor("idx3", typeof (int), false, null, false, false, false), new ParameterDescriptor("value", typeof (int), false, null, false, false, false)}, false); }
                 protected override object Invoke(Script script, object obj, object[] pars, int argscount)
                 {
-                    MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass obj1 = (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass)obj;
-                    obj1[(int)pars[0], (int)pars[1], (int)pars[2]] = (int)pars[3];
+                    MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass instance = (MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataIndexerTests.IndexerTestClass)obj;
+                    instance[(int)pars[0], (int)pars[1], (int)pars[2]] = (int)pars[3];
                     return null;
                 }
             }

@@ -21,12 +21,11 @@ namespace MyNamespace {
 				}
 
 				protected override void SetValueImpl(MoonSharp.Interpreter.Script script, object obj, object value) {
-					global::System.Collections.Generic.List<global::MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem> p0 = (global::System.Collections.Generic.List<global::MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>)obj;
 					// The unbox works only when the value arrives as a boxed Int32; any other
 					// boxed numeric type throws InvalidCastException. List<T>.Capacity also throws
 					// ArgumentOutOfRangeException when set below the current Count. For example,
 					// with Count 5, setting 4 throws, while setting 5 or more succeeds.
-					p0.Capacity = (global::System.Int32)value;
+					((global::System.Collections.Generic.List<global::MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>)obj).Capacity = (global::System.Int32)value;
 				}
 			}
 

@@ -107,11 +107,11 @@ protected override object Invoke(MoonSharp.Interpreter.Script script, object obj
 {
 // A ref argument needs a variable, not an array slot reached through a cast, so y is copied into a
 // local first. Whatever Method2 writes to it is read back from that local after the call.
-string tmp0 = (string)pars[1];
-object retv = ((MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataOverloadsTests.OverloadsTestClass)obj).Method2((string)pars[0], ref tmp0);
+string y = (string)pars[1];
+object retv = ((MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataOverloadsTests.OverloadsTestClass)obj).Method2((string)pars[0], ref y);
 // The return value comes first and the updated ref value second, so a script writes r, y2 =
 // obj.Method2(x, y). Swapping the order would swap which script variable gets which value.
-return MoonSharp.Interpreter.DynValue.NewTuple(MoonSharp.Interpreter.DynValue.FromObject(script, retv), MoonSharp.Interpreter.DynValue.FromObject(script, tmp0));
+return MoonSharp.Interpreter.DynValue.NewTuple(MoonSharp.Interpreter.DynValue.FromObject(script, retv), MoonSharp.Interpreter.DynValue.FromObject(script, y));
 }
 			}
 			
@@ -131,10 +131,10 @@ protected override object Invoke(MoonSharp.Interpreter.Script script, object obj
 {
 // Same ref handling as the two-argument by-ref overload: copy y to a local, call, then return it
 // after the result.
-string tmp0 = (string)pars[1];
+string y = (string)pars[1];
 // z is unboxed straight from pars[2] because it is a normal by-value int.
-object retv = ((MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataOverloadsTests.OverloadsTestClass)obj).Method2((string)pars[0], ref tmp0, (int)pars[2]);
-return MoonSharp.Interpreter.DynValue.NewTuple(MoonSharp.Interpreter.DynValue.FromObject(script, retv), MoonSharp.Interpreter.DynValue.FromObject(script, tmp0));
+object retv = ((MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataOverloadsTests.OverloadsTestClass)obj).Method2((string)pars[0], ref y, (int)pars[2]);
+return MoonSharp.Interpreter.DynValue.NewTuple(MoonSharp.Interpreter.DynValue.FromObject(script, retv), MoonSharp.Interpreter.DynValue.FromObject(script, y));
 }
 			}
 			
@@ -283,12 +283,12 @@ protected override object Invoke(MoonSharp.Interpreter.Script script, object obj
 {
 // The ref value is copied into a local so the method can change it. The out local starts
 // unassigned, and C# requires ManipulateString to set it before returning.
-string str1 = (string)pars[1];
-string tmp0;
-object retv = ((MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMethodsTests.SomeClass)obj).ManipulateString((string)pars[0], ref str1, out tmp0);
+string tobeconcat = (string)pars[1];
+string lowercase;
+object retv = ((MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMethodsTests.SomeClass)obj).ManipulateString((string)pars[0], ref tobeconcat, out lowercase);
 // The tuple order is the return value, then the updated tobeconcat, then lowercase. Scripts unpack
 // the values in that order, so changing it changes what every caller receives.
-return MoonSharp.Interpreter.DynValue.NewTuple(MoonSharp.Interpreter.DynValue.FromObject(script, retv), MoonSharp.Interpreter.DynValue.FromObject(script, str1), MoonSharp.Interpreter.DynValue.FromObject(script, tmp0));
+return MoonSharp.Interpreter.DynValue.NewTuple(MoonSharp.Interpreter.DynValue.FromObject(script, retv), MoonSharp.Interpreter.DynValue.FromObject(script, tobeconcat), MoonSharp.Interpreter.DynValue.FromObject(script, lowercase));
 }
 			}
 			

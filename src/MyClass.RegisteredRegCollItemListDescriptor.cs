@@ -28,9 +28,9 @@ namespace MyNamespace
 				// array cannot be reached from a script at all.
 				IOverloadableMemberDescriptor[] overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_50352431f3e949e183bf08b0eb352d97(),
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_13f142a071ba4263b9fe2cf506173954(),
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_8f8f045eb8bd4b81bf53a3abb6d25ebb()
+					new MTHD_50352431f3e949e183bf08b0eb352d97(),
+					new MTHD_13f142a071ba4263b9fe2cf506173954(),
+					new MTHD_8f8f045eb8bd4b81bf53a3abb6d25ebb()
 				};
 				// Each member follows the same pattern. A key and a name, here equal, are paired
 				// with the declaring type and an array of overloads, and the whole is registered
@@ -48,7 +48,7 @@ namespace MyNamespace
 				// array before its own registration.
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_406d209ec791486aaf8bc2a29e8c953d()
+					new MTHD_406d209ec791486aaf8bc2a29e8c953d()
 				};
 				base.AddMember(getCapacityKey, new OverloadedMethodMemberDescriptor(getCapacityName, getCapacityType, overloads));
 				string setCapacityKey = "set_Capacity";
@@ -56,7 +56,7 @@ namespace MyNamespace
 				Type setCapacityType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_e9fc4a2f03574254b56554202b97de48()
+					new MTHD_e9fc4a2f03574254b56554202b97de48()
 				};
 				base.AddMember(setCapacityKey, new OverloadedMethodMemberDescriptor(setCapacityName, setCapacityType, overloads));
 				string getCountKey = "get_Count";
@@ -64,7 +64,7 @@ namespace MyNamespace
 				Type getCountType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_767b745d7b494d1caeca033c54cdfb42()
+					new MTHD_767b745d7b494d1caeca033c54cdfb42()
 				};
 				base.AddMember(getCountKey, new OverloadedMethodMemberDescriptor(getCountName, getCountType, overloads));
 				// get_Item and set_Item are the indexer accessors. Registering them by these names
@@ -75,7 +75,7 @@ namespace MyNamespace
 				Type getItemType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_96436222234a4bb1870eafcadab87c20()
+					new MTHD_96436222234a4bb1870eafcadab87c20()
 				};
 				base.AddMember(getItemKey, new OverloadedMethodMemberDescriptor(getItemName, getItemType, overloads));
 				string setItemKey = "set_Item";
@@ -83,7 +83,7 @@ namespace MyNamespace
 				Type setItemType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_525aa951297c4cca811377bc4cb027fc()
+					new MTHD_525aa951297c4cca811377bc4cb027fc()
 				};
 				base.AddMember(setItemKey, new OverloadedMethodMemberDescriptor(setItemName, setItemType, overloads));
 				string addKey = "Add";
@@ -91,7 +91,7 @@ namespace MyNamespace
 				Type addType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_226bd0a185d041109dd1f43899b8ddb5()
+					new MTHD_226bd0a185d041109dd1f43899b8ddb5()
 				};
 				base.AddMember(addKey, new OverloadedMethodMemberDescriptor(addName, addType, overloads));
 				string addRangeKey = "AddRange";
@@ -99,7 +99,7 @@ namespace MyNamespace
 				Type addRangeType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_308bfd8beadf415aaecc53f7ecccaa04()
+					new MTHD_308bfd8beadf415aaecc53f7ecccaa04()
 				};
 				base.AddMember(addRangeKey, new OverloadedMethodMemberDescriptor(addRangeName, addRangeType, overloads));
 				string asReadOnlyKey = "AsReadOnly";
@@ -107,7 +107,7 @@ namespace MyNamespace
 				Type asReadOnlyType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_931f55bbf414471db52ab109689a272d()
+					new MTHD_931f55bbf414471db52ab109689a272d()
 				};
 				base.AddMember(asReadOnlyKey, new OverloadedMethodMemberDescriptor(asReadOnlyName, asReadOnlyType, overloads));
 				string binarySearchKey = "BinarySearch";
@@ -118,9 +118,9 @@ namespace MyNamespace
 				// changes which argument shapes a script may use.
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_14c5eb69ee0e48f1bea994c8bece81dc(),
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_3635c329685445719dd0fdf75b91b137(),
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_14647c8d3b7849e685a329b9688db501()
+					new MTHD_14c5eb69ee0e48f1bea994c8bece81dc(),
+					new MTHD_3635c329685445719dd0fdf75b91b137(),
+					new MTHD_14647c8d3b7849e685a329b9688db501()
 				};
 				base.AddMember(binarySearchKey, new OverloadedMethodMemberDescriptor(binarySearchName, binarySearchType, overloads));
 				string clearKey = "Clear";
@@ -128,7 +128,7 @@ namespace MyNamespace
 				Type clearType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_2cf5cc60895348649ed446327ade3673()
+					new MTHD_2cf5cc60895348649ed446327ade3673()
 				};
 				base.AddMember(clearKey, new OverloadedMethodMemberDescriptor(clearName, clearType, overloads));
 				string containsKey = "Contains";
@@ -136,7 +136,7 @@ namespace MyNamespace
 				Type containsType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_eedf4b57f2d34cf9a2206dcaf26f8405()
+					new MTHD_eedf4b57f2d34cf9a2206dcaf26f8405()
 				};
 				base.AddMember(containsKey, new OverloadedMethodMemberDescriptor(containsName, containsType, overloads));
 				string copyToKey = "CopyTo";
@@ -146,9 +146,9 @@ namespace MyNamespace
 				// BinarySearch: the argument match decides which one runs.
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_0aaac2c2d88d4ad0a1ce1fb49cabacdd(),
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_4c5093fabdf748a580a50586f13a7835(),
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_f23b080561ce4d68ab6c17d818e52771()
+					new MTHD_0aaac2c2d88d4ad0a1ce1fb49cabacdd(),
+					new MTHD_4c5093fabdf748a580a50586f13a7835(),
+					new MTHD_f23b080561ce4d68ab6c17d818e52771()
 				};
 				base.AddMember(copyToKey, new OverloadedMethodMemberDescriptor(copyToName, copyToType, overloads));
 				string existsKey = "Exists";
@@ -156,7 +156,7 @@ namespace MyNamespace
 				Type existsType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_3905abca98c746c0944470523f96ec39()
+					new MTHD_3905abca98c746c0944470523f96ec39()
 				};
 				base.AddMember(existsKey, new OverloadedMethodMemberDescriptor(existsName, existsType, overloads));
 				string findKey = "Find";
@@ -164,7 +164,7 @@ namespace MyNamespace
 				Type findType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_0a6cd94bd05c4ca6a7ee093c77de4a65()
+					new MTHD_0a6cd94bd05c4ca6a7ee093c77de4a65()
 				};
 				base.AddMember(findKey, new OverloadedMethodMemberDescriptor(findName, findType, overloads));
 				string findAllKey = "FindAll";
@@ -172,7 +172,7 @@ namespace MyNamespace
 				Type findAllType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_bd4df1c1b4ce4005bcdc56f740eeddcc()
+					new MTHD_bd4df1c1b4ce4005bcdc56f740eeddcc()
 				};
 				base.AddMember(findAllKey, new OverloadedMethodMemberDescriptor(findAllName, findAllType, overloads));
 				string findIndexKey = "FindIndex";
@@ -182,9 +182,9 @@ namespace MyNamespace
 				// the same way at call time.
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_564bbc8ac93142f3910f5151649a5d4b(),
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_768b320ac1e5482ea20be002d6bde139(),
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_c3a5e18664fb492594e029012b24146f()
+					new MTHD_564bbc8ac93142f3910f5151649a5d4b(),
+					new MTHD_768b320ac1e5482ea20be002d6bde139(),
+					new MTHD_c3a5e18664fb492594e029012b24146f()
 				};
 				base.AddMember(findIndexKey, new OverloadedMethodMemberDescriptor(findIndexName, findIndexType, overloads));
 				string findLastKey = "FindLast";
@@ -192,7 +192,7 @@ namespace MyNamespace
 				Type findLastType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_03fe293a611f48a99ba8ed3b0ff99654()
+					new MTHD_03fe293a611f48a99ba8ed3b0ff99654()
 				};
 				base.AddMember(findLastKey, new OverloadedMethodMemberDescriptor(findLastName, findLastType, overloads));
 				string findLastIndexKey = "FindLastIndex";
@@ -200,9 +200,9 @@ namespace MyNamespace
 				Type findLastIndexType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_c0977d52f4b941119935994b6e5d3d8e(),
-					new MyClass.RegisteredRegCollItemListDescriptor.MTHD_1f1bc19ccf094edc82200ebcb316c825(),
-					new MyClass.RegisteredRegCollItemListDescriptor.FindLastIndexStartCountMatchMethod()
+					new MTHD_c0977d52f4b941119935994b6e5d3d8e(),
+					new MTHD_1f1bc19ccf094edc82200ebcb316c825(),
+					new FindLastIndexStartCountMatchMethod()
 				};
 				base.AddMember(findLastIndexKey, new OverloadedMethodMemberDescriptor(findLastIndexName, findLastIndexType, overloads));
 				string forEachKey = "ForEach";
@@ -210,7 +210,7 @@ namespace MyNamespace
 				Type forEachType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.ForEachMethod()
+					new ForEachMethod()
 				};
 				base.AddMember(forEachKey, new OverloadedMethodMemberDescriptor(forEachName, forEachType, overloads));
 				string getEnumeratorKey = "GetEnumerator";
@@ -218,7 +218,7 @@ namespace MyNamespace
 				Type getEnumeratorType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.GetEnumeratorMethod()
+					new GetEnumeratorMethod()
 				};
 				base.AddMember(getEnumeratorKey, new OverloadedMethodMemberDescriptor(getEnumeratorName, getEnumeratorType, overloads));
 				string getRangeKey = "GetRange";
@@ -226,7 +226,7 @@ namespace MyNamespace
 				Type getRangeType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.GetRangeMethod()
+					new GetRangeMethod()
 				};
 				base.AddMember(getRangeKey, new OverloadedMethodMemberDescriptor(getRangeName, getRangeType, overloads));
 				string indexOfKey = "IndexOf";
@@ -236,9 +236,9 @@ namespace MyNamespace
 				// call time like the others.
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.IndexOfItemMethod(),
-					new MyClass.RegisteredRegCollItemListDescriptor.IndexOfItemIndexMethod(),
-					new MyClass.RegisteredRegCollItemListDescriptor.IndexOfItemIndexCountMethod()
+					new IndexOfItemMethod(),
+					new IndexOfItemIndexMethod(),
+					new IndexOfItemIndexCountMethod()
 				};
 				base.AddMember(indexOfKey, new OverloadedMethodMemberDescriptor(indexOfName, indexOfType, overloads));
 				string insertKey = "Insert";
@@ -246,7 +246,7 @@ namespace MyNamespace
 				Type insertType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.InsertMethod()
+					new InsertMethod()
 				};
 				base.AddMember(insertKey, new OverloadedMethodMemberDescriptor(insertName, insertType, overloads));
 				string insertRangeKey = "InsertRange";
@@ -254,7 +254,7 @@ namespace MyNamespace
 				Type insertRangeType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.InsertRangeMethod()
+					new InsertRangeMethod()
 				};
 				base.AddMember(insertRangeKey, new OverloadedMethodMemberDescriptor(insertRangeName, insertRangeType, overloads));
 				string lastIndexOfKey = "LastIndexOf";
@@ -262,9 +262,9 @@ namespace MyNamespace
 				Type lastIndexOfType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.LastIndexOfItemMethod(),
-					new MyClass.RegisteredRegCollItemListDescriptor.LastIndexOfItemIndexMethod(),
-					new MyClass.RegisteredRegCollItemListDescriptor.LastIndexOfItemIndexCountMethod()
+					new LastIndexOfItemMethod(),
+					new LastIndexOfItemIndexMethod(),
+					new LastIndexOfItemIndexCountMethod()
 				};
 				base.AddMember(lastIndexOfKey, new OverloadedMethodMemberDescriptor(lastIndexOfName, lastIndexOfType, overloads));
 				string removeKey = "Remove";
@@ -272,7 +272,7 @@ namespace MyNamespace
 				Type removeType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.RemoveMethod()
+					new RemoveMethod()
 				};
 				base.AddMember(removeKey, new OverloadedMethodMemberDescriptor(removeName, removeType, overloads));
 				string removeAllKey = "RemoveAll";
@@ -280,7 +280,7 @@ namespace MyNamespace
 				Type removeAllType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.RemoveAllMethod()
+					new RemoveAllMethod()
 				};
 				base.AddMember(removeAllKey, new OverloadedMethodMemberDescriptor(removeAllName, removeAllType, overloads));
 				string removeAtKey = "RemoveAt";
@@ -288,7 +288,7 @@ namespace MyNamespace
 				Type removeAtType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.RemoveAtMethod()
+					new RemoveAtMethod()
 				};
 				base.AddMember(removeAtKey, new OverloadedMethodMemberDescriptor(removeAtName, removeAtType, overloads));
 				string removeRangeKey = "RemoveRange";
@@ -296,7 +296,7 @@ namespace MyNamespace
 				Type removeRangeType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.RemoveRangeMethod()
+					new RemoveRangeMethod()
 				};
 				base.AddMember(removeRangeKey, new OverloadedMethodMemberDescriptor(removeRangeName, removeRangeType, overloads));
 				string reverseKey = "Reverse";
@@ -307,8 +307,8 @@ namespace MyNamespace
 				// would not merge with the first.
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.ReverseMethod(),
-					new MyClass.RegisteredRegCollItemListDescriptor.ReverseIndexCountMethod()
+					new ReverseMethod(),
+					new ReverseIndexCountMethod()
 				};
 				base.AddMember(reverseKey, new OverloadedMethodMemberDescriptor(reverseName, reverseType, overloads));
 				string sortKey = "Sort";
@@ -316,10 +316,10 @@ namespace MyNamespace
 				Type sortType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.SortMethod(),
-					new MyClass.RegisteredRegCollItemListDescriptor.SortComparerMethod(),
-					new MyClass.RegisteredRegCollItemListDescriptor.SortIndexCountComparerMethod(),
-					new MyClass.RegisteredRegCollItemListDescriptor.SortComparisonMethod()
+					new SortMethod(),
+					new SortComparerMethod(),
+					new SortIndexCountComparerMethod(),
+					new SortComparisonMethod()
 				};
 				base.AddMember(sortKey, new OverloadedMethodMemberDescriptor(sortName, sortType, overloads));
 				string toArrayKey = "ToArray";
@@ -327,7 +327,7 @@ namespace MyNamespace
 				Type toArrayType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.ToArrayMethod()
+					new ToArrayMethod()
 				};
 				base.AddMember(toArrayKey, new OverloadedMethodMemberDescriptor(toArrayName, toArrayType, overloads));
 				string trimExcessKey = "TrimExcess";
@@ -335,7 +335,7 @@ namespace MyNamespace
 				Type trimExcessType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.TrimExcessMethod()
+					new TrimExcessMethod()
 				};
 				base.AddMember(trimExcessKey, new OverloadedMethodMemberDescriptor(trimExcessName, trimExcessType, overloads));
 				string trueForAllKey = "TrueForAll";
@@ -343,7 +343,7 @@ namespace MyNamespace
 				Type trueForAllType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.TrueForAllMethod()
+					new TrueForAllMethod()
 				};
 				base.AddMember(trueForAllKey, new OverloadedMethodMemberDescriptor(trueForAllName, trueForAllType, overloads));
 				// ToString, Equals, GetHashCode and GetType come from the base object type but are
@@ -354,7 +354,7 @@ namespace MyNamespace
 				Type toStringType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.ToStringMethod()
+					new ToStringMethod()
 				};
 				base.AddMember(toStringKey, new OverloadedMethodMemberDescriptor(toStringName, toStringType, overloads));
 				string equalsKey = "Equals";
@@ -362,7 +362,7 @@ namespace MyNamespace
 				Type equalsType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.EqualsMethod()
+					new EqualsMethod()
 				};
 				base.AddMember(equalsKey, new OverloadedMethodMemberDescriptor(equalsName, equalsType, overloads));
 				string getHashCodeKey = "GetHashCode";
@@ -370,7 +370,7 @@ namespace MyNamespace
 				Type getHashCodeType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.GetHashCodeMethod()
+					new GetHashCodeMethod()
 				};
 				base.AddMember(getHashCodeKey, new OverloadedMethodMemberDescriptor(getHashCodeName, getHashCodeType, overloads));
 				string getTypeKey = "GetType";
@@ -378,7 +378,7 @@ namespace MyNamespace
 				Type getTypeType = typeof(List<MoonSharp.Interpreter.Tests.EndToEnd.CollectionsRegisteredTests.RegCollItem>);
 				overloads = new IOverloadableMemberDescriptor[]
 				{
-					new MyClass.RegisteredRegCollItemListDescriptor.GetTypeMethod()
+					new GetTypeMethod()
 				};
 				base.AddMember(getTypeKey, new OverloadedMethodMemberDescriptor(getTypeName, getTypeType, overloads));
 				// Capacity and Count are registered a second time here as property descriptors
@@ -387,8 +387,8 @@ namespace MyNamespace
 				// fields, not only call the accessor methods. If the property and method entries
 				// are changed, keep the two forms in agreement or scripts will see different
 				// members depending on which form they use.
-				base.AddMember("Capacity", new MyClass.RegisteredRegCollItemListDescriptor.PROP_de472cfe637b46dfb5d30ef3af1c71ac());
-				base.AddMember("Count", new MyClass.RegisteredRegCollItemListDescriptor.PROP_5fa69c7110f24aaca2f5ac39fe3719f5());
+				base.AddMember("Capacity", new PROP_de472cfe637b46dfb5d30ef3af1c71ac());
+				base.AddMember("Count", new PROP_5fa69c7110f24aaca2f5ac39fe3719f5());
 			}
 		}
 	}

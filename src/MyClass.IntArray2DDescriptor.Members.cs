@@ -3,7 +3,6 @@ using MoonSharp.Interpreter;
 using MoonSharp.Interpreter.Interop;
 using MoonSharp.Interpreter.Interop.BasicDescriptors;
 using MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors;
-using NUnit.Framework;
 
 namespace MyNamespace
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using MoonSharp.Interpreter.Interop;
-using NUnit.Framework;
 using MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors;
 using MoonSharp.Interpreter;
 

@@ -533,7 +533,7 @@ namespace MyNamespace
 					// result is meaningless. A missing value gives the bitwise complement of the
 					// insertion point. For example, searching {1,3,5} for 4 returns ~2, which is
 					// -3.
-					return System.Array.BinarySearch((System.Array)pars[0], (object)pars[1]);
+					return System.Array.BinarySearch((System.Array)pars[0], pars[1]);
 				}
 			}
 
@@ -551,7 +551,7 @@ namespace MyNamespace
 				{
 					// The two range values are unboxed as int, so they must arrive as boxed Int32.
 					// A negative value or a range past the end makes the library throw.
-					return System.Array.BinarySearch((System.Array)pars[0], (int)pars[1], (int)pars[2], (object)pars[3]);
+					return System.Array.BinarySearch((System.Array)pars[0], (int)pars[1], (int)pars[2], pars[3]);
 				}
 			}
 
@@ -567,7 +567,7 @@ namespace MyNamespace
 				}
 				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
 				{
-					return System.Array.BinarySearch((System.Array)pars[0], (object)pars[1], (System.Collections.IComparer)pars[2]);
+					return System.Array.BinarySearch((System.Array)pars[0], pars[1], (System.Collections.IComparer)pars[2]);
 				}
 			}
 
@@ -583,7 +583,7 @@ namespace MyNamespace
 				}
 				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
 				{
-					return System.Array.BinarySearch((System.Array)pars[0], (int)pars[1], (int)pars[2], (object)pars[3], (System.Collections.IComparer)pars[4]);
+					return System.Array.BinarySearch((System.Array)pars[0], (int)pars[1], (int)pars[2], pars[3], (System.Collections.IComparer)pars[4]);
 				}
 			}
 
@@ -653,7 +653,7 @@ namespace MyNamespace
 				}
 				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
 				{
-					return System.Array.IndexOf((System.Array)pars[0], (object)pars[1]);
+					return System.Array.IndexOf((System.Array)pars[0], pars[1]);
 				}
 			}
 
@@ -669,7 +669,7 @@ namespace MyNamespace
 				}
 				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
 				{
-					return System.Array.IndexOf((System.Array)pars[0], (object)pars[1], (int)pars[2]);
+					return System.Array.IndexOf((System.Array)pars[0], pars[1], (int)pars[2]);
 				}
 			}
 
@@ -685,7 +685,7 @@ namespace MyNamespace
 				}
 				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
 				{
-					return System.Array.IndexOf((System.Array)pars[0], (object)pars[1], (int)pars[2], (int)pars[3]);
+					return System.Array.IndexOf((System.Array)pars[0], pars[1], (int)pars[2], (int)pars[3]);
 				}
 			}
 
@@ -701,7 +701,7 @@ namespace MyNamespace
 				}
 				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
 				{
-					return System.Array.LastIndexOf((System.Array)pars[0], (object)pars[1]);
+					return System.Array.LastIndexOf((System.Array)pars[0], pars[1]);
 				}
 			}
 
@@ -717,7 +717,7 @@ namespace MyNamespace
 				}
 				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
 				{
-					return System.Array.LastIndexOf((System.Array)pars[0], (object)pars[1], (int)pars[2]);
+					return System.Array.LastIndexOf((System.Array)pars[0], pars[1], (int)pars[2]);
 				}
 			}
 
@@ -733,7 +733,7 @@ namespace MyNamespace
 				}
 				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
 				{
-					return System.Array.LastIndexOf((System.Array)pars[0], (object)pars[1], (int)pars[2], (int)pars[3]);
+					return System.Array.LastIndexOf((System.Array)pars[0], pars[1], (int)pars[2], (int)pars[3]);
 				}
 			}
 

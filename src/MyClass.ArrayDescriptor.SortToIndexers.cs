@@ -127,7 +127,7 @@ namespace MyNamespace
                     // Object.Equals on an array compares references. Two arrays with the same
                     // contents in the same order still return false unless they are the same
                     // instance.
-                    return (obj).Equals((global::System.Object)pars[0]);
+                    return obj.Equals(pars[0]);
                 }
             }
             /// <summary>

@@ -46,7 +46,7 @@ namespace MyNamespace
 				{
 					// The receiver is cast to SomeClass first, so Equals dispatches to any
 					// override on that type; the argument is passed as object unchanged.
-					return ((global::MoonSharp.Interpreter.Tests.EndToEnd.UserDataFieldsTests.SomeClass)obj).Equals((object)pars[0])
+					return ((global::MoonSharp.Interpreter.Tests.EndToEnd.UserDataFieldsTests.SomeClass)obj).Equals(pars[0])
 					;
 				}
 			}
@@ -166,7 +166,7 @@ namespace MyNamespace
 					// Unlike the SomeClass variant, obj is not cast here, so Equals is called
 					// through object and still reaches the runtime type's override by virtual
 					// dispatch.
-					return obj.Equals((object)pars[0])
+					return obj.Equals(pars[0])
 					;
 				}
 			}

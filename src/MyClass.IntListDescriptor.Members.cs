@@ -965,7 +965,7 @@ namespace MyNamespace
 				}
 				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
 				{
-					return obj.Equals((global::System.Object)pars[0]);
+					return obj.Equals(pars[0]);
 				}
 			}
 

@@ -155,7 +155,7 @@ protected override object Invoke(MoonSharp.Interpreter.Script script, object obj
 {
 // obj is a boxed value, so Equals compares against a copy. The parameter type is object, so any
 // script value that converts to object reaches this call.
-return ((System.ValueType)obj).Equals((object)pars[0]);
+return ((System.ValueType)obj).Equals(pars[0]);
 }
 			}
 			
@@ -454,7 +454,7 @@ new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("obj", ty
 
 protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount)
 {
-return ((MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMethodsTests.SomeClass)obj).CompareTo((object)pars[0]);
+return ((MoonSharp.Interpreter.Tests.EndToEnd.VtUserDataMethodsTests.SomeClass)obj).CompareTo(pars[0]);
 }
 			}
 			
@@ -468,7 +468,7 @@ new MoonSharp.Interpreter.Interop.BasicDescriptors.ParameterDescriptor("obj", ty
 
 protected override object Invoke(MoonSharp.Interpreter.Script script, object obj, object[] pars, int argscount)
 {
-return ((System.ValueType)obj).Equals((object)pars[0]);
+return ((System.ValueType)obj).Equals(pars[0]);
 }
 			}
 			

@@ -603,7 +603,7 @@ namespace MyNamespace
 					((System.Array)obj).CopyTo((System.Array)pars[0], (int)pars[1]);
 					// A void call has no result to pass back. DynValue.Void is returned so every
 					// Invoke in this class yields an object.
-					return (DynValue)DynValue.Void;
+					return DynValue.Void;
 				}
 			}
 
@@ -620,7 +620,7 @@ namespace MyNamespace
 				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
 				{
 					((System.Array)obj).CopyTo((System.Array)pars[0], (long)pars[1]);
-					return (DynValue)DynValue.Void;
+					return DynValue.Void;
 				}
 			}
 
@@ -750,7 +750,7 @@ namespace MyNamespace
 				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
 				{
 					System.Array.Reverse((System.Array)pars[0]);
-					return (DynValue)DynValue.Void;
+					return DynValue.Void;
 				}
 			}
 
@@ -767,7 +767,7 @@ namespace MyNamespace
 				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
 				{
 					System.Array.Reverse((System.Array)pars[0], (int)pars[1], (int)pars[2]);
-					return (DynValue)DynValue.Void;
+					return DynValue.Void;
 				}
 			}
 
@@ -785,7 +785,7 @@ namespace MyNamespace
 				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
 				{
 					System.Array.Sort((System.Array)pars[0]);
-					return (DynValue)DynValue.Void;
+					return DynValue.Void;
 				}
 			}
 
@@ -803,7 +803,7 @@ namespace MyNamespace
 				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
 				{
 					System.Array.Sort((System.Array)pars[0], (System.Array)pars[1]);
-					return (DynValue)DynValue.Void;
+					return DynValue.Void;
 				}
 			}
 
@@ -820,7 +820,7 @@ namespace MyNamespace
 				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
 				{
 					System.Array.Sort((System.Array)pars[0], (int)pars[1], (int)pars[2]);
-					return (DynValue)DynValue.Void;
+					return DynValue.Void;
 				}
 			}
 
@@ -837,7 +837,7 @@ namespace MyNamespace
 				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
 				{
 					System.Array.Sort((System.Array)pars[0], (System.Array)pars[1], (int)pars[2], (int)pars[3]);
-					return (DynValue)DynValue.Void;
+					return DynValue.Void;
 				}
 			}
 
@@ -854,7 +854,7 @@ namespace MyNamespace
 				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
 				{
 					System.Array.Sort((System.Array)pars[0], (System.Collections.IComparer)pars[1]);
-					return (DynValue)DynValue.Void;
+					return DynValue.Void;
 				}
 			}
 
@@ -871,7 +871,7 @@ namespace MyNamespace
 				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
 				{
 					System.Array.Sort((System.Array)pars[0], (System.Array)pars[1], (System.Collections.IComparer)pars[2]);
-					return (DynValue)DynValue.Void;
+					return DynValue.Void;
 				}
 			}
 
@@ -888,7 +888,7 @@ namespace MyNamespace
 				protected override object Invoke(Script script, object obj, object[] pars, int argscount)
 				{
 					System.Array.Sort((System.Array)pars[0], (int)pars[1], (int)pars[2], (System.Collections.IComparer)pars[3]);
-					return (DynValue)DynValue.Void;
+					return DynValue.Void;
 				}
 			}
 		}

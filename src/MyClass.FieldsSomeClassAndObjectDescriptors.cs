@@ -118,7 +118,7 @@ namespace MyNamespace
 					return ((global::MoonSharp.Interpreter.Tests.EndToEnd.UserDataFieldsTests.SomeClass)obj).ObjProp;
 				}
 				protected override void SetValueImpl(Script script, object obj, object value) {
-					((global::MoonSharp.Interpreter.Tests.EndToEnd.UserDataFieldsTests.SomeClass)obj).ObjProp = (Object)value;
+					((global::MoonSharp.Interpreter.Tests.EndToEnd.UserDataFieldsTests.SomeClass)obj).ObjProp = value;
 				}
 			}
 			private sealed class FLDV_f9a3571998704baa8aa6107181680a46 : global::MoonSharp.Interpreter.Interop.StandardDescriptors.HardwiredDescriptors.HardwiredMemberDescriptor {
